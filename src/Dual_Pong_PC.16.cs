@@ -256,15 +256,15 @@ public partial class Dual_Pong_PC : MonoBehaviour {
 			p2_button_presses = 1;
 			local_players++;
 			GameMenuInformation2 = null;
-			UpdateGameMenu ();
 			player2_is_playing = true;
+			UpdateGameMenu ();
 		}
 		if (!player2_is_playing && controls == 0 && credits == 0 && game_menu == 1 && Input.GetButtonDown (Xbox_A_Button_P2) && p2_button_presses < 1) {
 			p2_button_presses = 1;
 			local_players++;
 			GameMenuInformation2 = null;
-			UpdateGameMenu ();
 			player2_is_playing = true;
+			UpdateGameMenu ();
 		}
 		if (!player3_is_playing && controls == 0 && credits == 0 && game_menu == 1 && !Input.GetButtonDown (Xbox_LB_Button_P3) && !Input.GetButtonDown (Xbox_A_Button_P3) && p3_button_presses != 0) {
 			p3_button_presses = 0;
@@ -273,15 +273,15 @@ public partial class Dual_Pong_PC : MonoBehaviour {
 			p3_button_presses = 1;
 			local_players++;
 			GameMenuInformation3 = null;
-			UpdateGameMenu ();
 			player3_is_playing = true;
+			UpdateGameMenu ();
 		}
 		if (!player3_is_playing && controls == 0 && credits == 0 && game_menu == 1 && Input.GetButtonDown (Xbox_A_Button_P3) && p3_button_presses < 1) {
 			p3_button_presses = 1;
 			local_players++;
 			GameMenuInformation3 = null;
-			UpdateGameMenu ();
 			player3_is_playing = true;
+			UpdateGameMenu ();
 		}
 		if (!player4_is_playing && controls == 0 && credits == 0 && game_menu == 1 && !Input.GetButtonDown (Xbox_LB_Button_P4) && !Input.GetButtonDown (Xbox_A_Button_P4) && p4_button_presses != 0) {
 			p4_button_presses = 0;
@@ -290,15 +290,15 @@ public partial class Dual_Pong_PC : MonoBehaviour {
 			p4_button_presses = 1;
 			local_players++;
 			GameMenuInformation4 = null;
-			UpdateGameMenu ();
 			player4_is_playing = true;
+			UpdateGameMenu ();
 		}
 		if (!player4_is_playing && controls == 0 && credits == 0 && game_menu == 1 && Input.GetButtonDown (Xbox_A_Button_P4) && p4_button_presses < 1) {
 			p4_button_presses = 1;
 			local_players++;
 			GameMenuInformation4 = null;
-			UpdateGameMenu ();
 			player4_is_playing = true;
+			UpdateGameMenu ();
 		}
 	}
 	private void HookSessionEvents() {

@@ -1,64 +1,8 @@
 using UnityEngine;
 using UnityEngine.UI;
 
-public class Dual_Pong_PC : MonoBehaviour {
+public partial class Dual_Pong_PC : MonoBehaviour {
 
-	bool cpu_is_paddle1;
-	bool cpu_is_paddle2;
-	bool cpu_is_paddle3;
-	bool cpu_is_paddle4;
-	bool p1_is_paddle1;
-	bool p1_is_paddle2;
-	bool p1_is_paddle3;
-	bool p1_is_paddle4;
-	bool p2_is_paddle1;
-	bool p2_is_paddle2;
-	bool p2_is_paddle3;
-	bool p2_is_paddle4;
-	bool p3_is_paddle1;
-	bool p3_is_paddle2;
-	bool p3_is_paddle3;
-	bool p3_is_paddle4;
-	bool p4_is_paddle1;
-	bool p4_is_paddle2;
-	bool p4_is_paddle3;
-	bool p4_is_paddle4;
-	bool update_game_sessions;
-	bool update_game_lobby;
-	bool scroll_up;
-	bool scroll_down;
-	bool change_host;
-	bool change_sides;
-	bool remove_player;
-	bool player1_left_session;
-	bool player2_left_session;
-	bool player3_left_session;
-	bool player4_left_session;
-	bool player1_is_host;
-	bool player2_is_host;
-	bool player3_is_host;
-	bool player4_is_host;
-	bool paddle1_is_selected;
-	bool paddle2_is_selected;
-	bool paddle3_is_selected;
-	bool paddle4_is_selected;
-	bool paddle1_is_highlighted;
-	bool paddle2_is_highlighted;
-	bool paddle3_is_highlighted;
-	bool paddle4_is_highlighted;
-	bool your_device_is_host;
-
-	int GamersInSession;
-
-	string Paddle1Name;
-	string Paddle2Name;
-	string Paddle3Name;
-	string Paddle4Name;
-
-	string HostGamerTag;
-	string HostName;
-
-	string YourName;
 
 	private void CheckHostStatus() {
 		

@@ -130,6 +130,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
     void Start()
     {
         SetTheNeededDefaultSettings();
+        LoadThePlayerProfile();
         DeactivateAllUnityGameObjects();
     }
 

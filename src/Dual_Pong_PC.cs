@@ -5,7 +5,7 @@ using UnityEngine.Audio;
 #if (!UNITY_WEBPLAYER && !UNITY_WII && !UNITY_IPHONE)
 #endif
 
-public class Dual_Pong_PC : MonoBehaviour {
+public partial class Dual_Pong_PC : MonoBehaviour {
 
   [SerializeField]
   bool demo = false;
@@ -241,10 +241,10 @@ public class Dual_Pong_PC : MonoBehaviour {
     int won_cp_trophy = 0;
     int art_changed = 0;
     int sound_changed = 0;
-    int credits = 11;
-    int controls = 22;
+    int credits = 0;
+    int controls = 0;
     int set_variables = 124;
-    int set_defaults = 125;
+    int set_defaults = 0;
     int cpu_split_decision1 = 0;
     int cpu_split_decision2 = 0;
     int cpu_split_decision3 = 0;

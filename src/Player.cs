@@ -133,91 +133,109 @@ public class Player : Dual_Pong_PC {
     public void SinglesGameModeWins() {
 
         online_singles_gm_wins = online_singles_gm_wins + 1;
+        SaveGame();
     }
 
     public void TeamGameModeWins() {
 
         online_team_gm_wins = online_team_gm_wins + 1;
+        SaveGame();
     }
 
     public void BattleGameModeWins() {
 
         online_battle_gm_wins = online_battle_gm_wins + 1;
+        SaveGame();
     }
 
     public void ClassicPongGameModeWins() {
 
         online_classic_pong_gm_wins = online_classic_pong_gm_wins + 1;
+        SaveGame();
     }
 
     public void SinglesGameModeLoses() {
 
         online_singles_gm_loses = online_singles_gm_loses + 1;
+        SaveGame();
     }
 
     public void TeamGameModeLoses() {
 
         online_team_gm_loses = online_team_gm_loses + 1;
+        SaveGame();
     }
 
     public void BattleGameModeLoses() {
 
         online_battle_gm_loses = online_battle_gm_loses + 1;
+        SaveGame();
     }
 
     public void ClassicPongGameModeLoses() {
 
         online_classic_pong_gm_loses = online_classic_pong_gm_loses + 1;
+        SaveGame();
     }
 
     public void UnlockSinglesWinnerAchievement() {
 
         singles_winner_achievement_unlocked = true;
+        SaveGame();
     }
 
     public void UnlockTeamWinnerAchievement() {
 
         team_winner_achievement_unlocked = true;
+        SaveGame();
     }
 
     public void UnlockBattleWinnerAchievement() {
 
         battle_winner_achievement_unlocked = true;
+        SaveGame();
     }
 
     public void UnlockClassicPongWinnerAchievement() {
 
         classic_pong_winner_achievement_unlocked = true;
+        SaveGame();
     }
 
     public void UnlockSinglesChampionAchievement() {
 
         singles_champion_achievement_unlocked = true;
+        SaveGame();
     }
 
     public void UnlockTeamChampionAchievement() {
 
         team_champion_achievement_unlocked = true;
+        SaveGame();
     }
 
     public void UnlockBattleChampionAchievement() {
 
         battle_champion_achievement_unlocked = true;
+        SaveGame();
     }
 
     public void UnlockClassicPongChampionAchievement() {
 
         classic_pong_champion_achievement_unlocked = true;
+        SaveGame();
     }
 
     public void UnlockGrandChampionAchievement() {
 
         grand_champion_achievement_unlocked = true;
+        SaveGame();
     }
 
     public void UnlockDualPongLegendAchievement() {
 
         dual_pong_legend_achievement_unlocked = true;
+        SaveGame();
     }
 
     public void SaveGame() {

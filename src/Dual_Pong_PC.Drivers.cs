@@ -1,0 +1,9 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public partial class Dual_Pong_PC : MonoBehaviour
+{
+    void Gameplay()
+    {
+    }
+}
