@@ -625,8 +625,8 @@ public partial class Dual_Pong_PC : MonoBehaviour {
         }
 
         AutoLeaveSession ();
-        game_is_over = false;
         UpdateLeaderboardStats ();
+        game_is_over = false;
         UpdateAchievements ();
 
         if (singles_gm != 0) {

@@ -18,6 +18,7 @@ public sealed class GameHost
     readonly Dictionary<string, string> settings;
     readonly Dictionary<GameObject, string> seen = new Dictionary<GameObject, string>();
     readonly List<string> told = new List<string>();
+    readonly HashSet<GameObject> backdrop = new HashSet<GameObject>();
     MonoBehaviour behaviour;
 
     /// <summary>The scene that is loaded: 0 the splash screen, 1 the game.</summary>
@@ -42,6 +43,7 @@ public sealed class GameHost
         MonoBehaviour.StopAllRoutines();
         GameObject.UnloadScene();
         seen.Clear();
+        backdrop.Clear();
         Scene = scene;
         told.Add("scene " + scene + (scene == 0 ? " (splash screen)" : " (game)"));
         if (scene == 0)
@@ -64,7 +66,10 @@ public sealed class GameHost
         // What stands in the scene once it has started (the screens' holders, the sound players) is its
         // backdrop: from here on the host tells only what changes.
         foreach (GameObject o in GameObject.All)
+        {
             seen[o] = o.activeInHierarchy ? Look(o) : null;
+            if (o.activeInHierarchy) backdrop.Add(o);
+        }
     }
 
     /// <summary>The scene's art is missing: the balls and paddles get the box sizes of the field's geometry
@@ -105,7 +110,7 @@ public sealed class GameHost
     public string Line(string line)
     {
         line = line.Trim();
-        if (line == "?") return ScreenNow();
+        if (line == "?") return ScreenNow(backdrop);
         if (int.TryParse(line, out int frames))
         {
             for (int i = 0; i < frames && !Quit; i++) Frame();
@@ -149,11 +154,11 @@ public sealed class GameHost
         return text.text.Length == 0 ? o.name : o.name + ": " + text.text.Replace("\n", " | ").Trim(' ', '|') + " (" + text.color + ")";
     }
 
-    /// <summary>Each shown object with its position and text.</summary>
-    public static string ScreenNow()
+    /// <summary>Each shown object with its position and text, but for the scene's backdrop.</summary>
+    static string ScreenNow(HashSet<GameObject> backdrop)
     {
         var screen = new StringBuilder();
-        foreach (GameObject shown in GameObject.All.Where(o => o.activeInHierarchy))
+        foreach (GameObject shown in GameObject.All.Where(o => o.activeInHierarchy && !backdrop.Contains(o)))
             screen.Append(Look(shown)).Append(" at ").Append(shown.transform.position).AppendLine();
         return screen.ToString().TrimEnd();
     }

@@ -45,6 +45,14 @@ namespace UnityEngine
 
     public enum FontStyle { Normal, Bold, Italic, BoldAndItalic }
 
+    public static class Mathf
+    {
+        public static float Abs(float f) => Math.Abs(f);
+        public static float Clamp(float value, float min, float max) => value < min ? min : value > max ? max : value;
+        public static int Min(int a, int b) => Math.Min(a, b);
+        public static int Max(int a, int b) => Math.Max(a, b);
+    }
+
     public static class Debug
     {
         public static void LogError(object message) => Console.Error.WriteLine(message);
