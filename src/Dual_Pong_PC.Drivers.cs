@@ -21,7 +21,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 
     void Gameplay()
     {
-        if (gameplay != 1 || game_menu != 0 || online || credits == 1)
+        if (gameplay != 1 || game_menu != 0 || game_sessions || game_lobby || internet_failed || credits == 1)
         {
             return;
         }

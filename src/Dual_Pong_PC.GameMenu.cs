@@ -30,6 +30,10 @@ public partial class Dual_Pong_PC : MonoBehaviour
 		{
 			CreditsScreenControls();
 		}
+		if (game_sessions || game_lobby || internet_failed)
+		{
+			OnlinePlay();
+		}
 		Draw();
 	}
 
@@ -140,7 +144,11 @@ public partial class Dual_Pong_PC : MonoBehaviour
 
 		if (P1Pressed(false))
 		{
-			if (game_menu_option_highlighted == 1)
+			if (game_menu_option_highlighted == 1 && game_menu_option3_choice == 2 && online_multiplayer)
+			{
+				StartTheOnlinePlay();
+			}
+			else if (game_menu_option_highlighted == 1)
 			{
 				StartTheGameplay();
 				if (game_menu == 1)
