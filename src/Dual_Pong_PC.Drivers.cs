@@ -25,6 +25,10 @@ public partial class Dual_Pong_PC : MonoBehaviour
         {
             return;
         }
+        if (set_variables == 0 && game_mode == 0)
+        {
+            story_gm = game_menu_option2_choice == 1 ? 1 : 0;
+        }
         if (story_gm == 1 && game_mode == 0)
         {
             StoryMode();

@@ -73,7 +73,7 @@ public sealed class GameHost
     }
 
     /// <summary>The scene's art is missing: the balls and paddles get the box sizes of the field's geometry
-    /// (paddle 1 at x 40, paddle 2 at x 600, paddle 3 at y 50 and paddle 4 at y 430 of a 640 by 480 field).</summary>
+    /// (paddle 1 at x 40, paddle 2 at x 600, paddle 3 at y 50 and paddle 4 at y 270 of a 640 by 320 field).</summary>
     static void PlaceTheBoxes()
     {
         foreach (string ball in new[] { "Ball_transparent", "Ball_B_And_R_transparent", "Ball_B_And_Y_transparent", "Ball_Blue_transparent",
@@ -83,11 +83,11 @@ public sealed class GameHost
             Size(ball + " (2)", 16, 16);
         }
         foreach (string paddle in new[] { "Paddle_transparent (1)", "Paddle_G_transparent (1)", "Paddle_transparent (2)", "Paddle_B_transparent (2)" })
-            Size(paddle, 16, 96);
-        Size("Paddle_Y_transparent (3)", 96, 16);
-        Size("Paddle_R_transparent (4)", 96, 16);
+            Size(paddle, 16, 64);
+        Size("Paddle_Y_transparent (3)", 64, 16);
+        Size("Paddle_R_transparent (4)", 64, 16);
         foreach (string paddle in new[] { "Small_Paddle_G_transparent (1)", "Small_Paddle_B_transparent (2)", "Small_Paddle_G_transparent (3)", "Small_Paddle_B_transparent (4)" })
-            Size(paddle, 16, 48);
+            Size(paddle, 16, 40);
     }
 
     static void Size(string name, float width, float height) => GameObject.Find(name).GetComponent<BoxCollider2D>().size = new Vector2(width, height);

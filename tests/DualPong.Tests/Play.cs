@@ -11,18 +11,42 @@ sealed class Play
 {
     public readonly GameHost Host;
 
-    public Play(params string[] settings)
+    public Play(params string[] settings) : this(NewFolder(), settings) { }
+
+    /// <summary>A run whose saved files are kept in the folder given (Application.persistentDataPath).</summary>
+    public static Play KeepingFilesIn(string data, params string[] settings) => new Play(data, settings);
+
+    Play(string data, string[] settings)
     {
-        Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "DualPongTests", Guid.NewGuid().ToString("N"));
+        Application.persistentDataPath = data;
+        UnityEngine.Random.InitState(7);
         Host = new GameHost(settings);
         Host.Line("332");
     }
+
+    public static string NewFolder() => Path.Combine(Path.GetTempPath(), "DualPongTests", Guid.NewGuid().ToString("N"));
 
     /// <summary>Runs the lines as the host's standard input, answering all that changed on screen.</summary>
     public string Do(params string[] lines) => string.Join("\n", lines.Select(Host.Line));
 
     /// <summary>A press of an axis: held for a frame, then let go.</summary>
     public string Tap(string axis, int value) => Do($"{axis}={value}", $"{axis}=0");
+
+    /// <summary>From the menu with START GAME highlighted: picks the GAME MODE choice and starts it.</summary>
+    public string Start(int choice)
+    {
+        string seen = Tap("Keyboard Vertical", -1);
+        for (int i = 1; i < choice; i++) seen += Tap("Keyboard Horizontal", 1);
+        return seen + Tap("Keyboard Vertical", 1) + Do("Keyboard Space Bar Key", "1");
+    }
+
+    /// <summary>Runs frames until the object shows, at most the given number.</summary>
+    public string Until(string name, int frames)
+    {
+        string seen = "";
+        for (int i = 0; i < frames && !Shown(name); i++) seen += Host.Line("1") + "\n";
+        return seen;
+    }
 
     public static GameObject Seen(string name) => GameObject.Find(name);
 
