@@ -151,6 +151,14 @@ public partial class Dual_Pong_PC : MonoBehaviour
             Score3Of0.SetActive(true);
             Score4Of0.SetActive(true);
         }
+        if (beat_juggling)
+        {
+            // Beat juggling: each paddle's hits sound its own "Ah Yeah".
+            sound1 = soundEffect1;
+            sound2 = soundEffect2;
+            sound3 = soundEffect3;
+            sound4 = soundEffect4;
+        }
         ChangeGameMusic();
         set_variables = 1;
     }
@@ -347,11 +355,23 @@ public partial class Dual_Pong_PC : MonoBehaviour
         {
             if (ball == 1) ball_1_offense_timer = 0; else ball_2_offense_timer = 0;
         }
+        if (beat_juggling)
+        {
+            JuggleToTheBeat(ball);
+        }
         AudioSource hit = paddle == 1 ? sound1 : paddle == 2 ? sound2 : paddle == 3 ? sound3 : sound4;
         if (hit != null)
         {
             hit.Play();
         }
+    }
+
+    // With beat juggling on, every fourth hit in a row of a ball speeds it up; a juggled ball that goes out of
+    // play ends its beat with the record scratch.
+    void JuggleToTheBeat(int ball)
+    {
+        if (ball == 1 && ++b1_beat_juggle % 4 == 0) ball_1_spedup = true;
+        if (ball == 2 && ++b2_beat_juggle % 4 == 0) ball_2_spedup = true;
     }
 
     bool IsCpuPaddle(int paddle)
@@ -510,13 +530,19 @@ public partial class Dual_Pong_PC : MonoBehaviour
         ChangeScore3();
         ChangeScore4();
         soundEffect6.Play();
+        if (beat_juggling && (ball == 1 ? b1_beat_juggle : b2_beat_juggle) > 0)
+        {
+            soundEffect7.Play();
+        }
         if (ball == 1)
         {
+            b1_beat_juggle = 0;
             ball_1_in_play = false;
             point_scored_with_ball_1 = true;
         }
         else
         {
+            b2_beat_juggle = 0;
             ball_2_in_play = false;
             point_scored_with_ball_2 = true;
         }
