@@ -150,6 +150,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 			}
 			else if (game_menu_option_highlighted == 1)
 			{
+				StartOrLeaveTheStory();
 				StartTheGameplay();
 				if (game_menu == 1)
 				{
@@ -213,6 +214,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 		{
 			DeactivateControlsScreens();
 			DeactivateCreditsScreens();
+			DeactivateGameCutscenes();
 			page.SetActive(true);
 		}
 	}
