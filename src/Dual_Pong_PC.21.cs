@@ -250,6 +250,7 @@ private void StartTheGame() {
         if (player4_is_ready) {
             player4_is_ready = false;
         }
+        PlayersReady = 0;
         // Resets inactivity timers for all players to start new game
         if (player1_inactivity_time != 0) {
             player1_inactivity_time = 0;
@@ -292,6 +293,7 @@ private void StartTheGame() {
         }
         // Starts the game session
         DeactivateGameLobbyScreens();
+        DeactivateGameLobbyUIText();
         game_lobby = false;
     } catch (System.Net.NetworkInformation.NetworkInformationException) {
         internet_failed = true;
@@ -506,8 +508,8 @@ private void LeaveSession() {
         }
         // Removes Player 1 from game session
         GamersInSession --;
-        Gamer.Tag = null;
-        Gamer.Tag = Player1Name;
+        Gamer = session_gamers[0];
+        if (player1_is_ready) { PlayersReady --; player1_is_ready = false; }
         if (lobbyInformation1 != null) {
             lobbyInformation1 = null;
         }
@@ -593,8 +595,8 @@ private void LeaveSession() {
         }
         // Removes Player 2 from game session
         GamersInSession --;
-        Gamer.Tag = null;
-        Gamer.Tag = Player2Name;
+        Gamer = session_gamers[1];
+        if (player2_is_ready) { PlayersReady --; player2_is_ready = false; }
 
         if (lobbyInformation1 != null) {
             lobbyInformation1 = null;
@@ -681,8 +683,8 @@ private void LeaveSession() {
         }
         // Removes Player 3 from the game session
         GamersInSession --;
-        Gamer.Tag = null;
-        Gamer.Tag = Player3Name;
+        Gamer = session_gamers[2];
+        if (player3_is_ready) { PlayersReady --; player3_is_ready = false; }
         if (lobbyInformation1 != null) {
             lobbyInformation1 = null;
         }
@@ -768,8 +770,8 @@ private void LeaveSession() {
         }
         // Removes Player 4 from the game session
         GamersInSession --;
-        Gamer.Tag = null;
-        Gamer.Tag = Player4Name;
+        Gamer = session_gamers[3];
+        if (player4_is_ready) { PlayersReady --; player4_is_ready = false; }
         if (lobbyInformation1 != null) {
             lobbyInformation1 = null;
         }

@@ -92,11 +92,8 @@ public partial class Dual_Pong_PC : MonoBehaviour
     {
         int choice = story_gm == 1 ? game_mode : game_menu_option2_choice;
         game_mode = choice;
-        singles_gm = choice == 2 || choice == 3 ? 1 : 0;
-        team_gm = choice >= 4 && choice <= 12 ? 1 : 0;
-        battle_gm = choice >= 13 && choice <= 16 ? 1 : 0;
-        classic_pong_gm = choice >= 17 ? 1 : 0;
-        int[] holders = paddle_holders[choice];
+        SetTheGameModeFlags(choice);
+        int[] holders = PlaysASessionGame() ? SessionHolders() : paddle_holders[choice];
         p1_is_paddle1 = holders[0] == 1; p1_is_paddle2 = holders[1] == 1; p1_is_paddle3 = holders[2] == 1; p1_is_paddle4 = holders[3] == 1;
         p2_is_paddle1 = holders[0] == 2; p2_is_paddle2 = holders[1] == 2; p2_is_paddle3 = holders[2] == 2; p2_is_paddle4 = holders[3] == 2;
         p3_is_paddle1 = holders[0] == 3; p3_is_paddle2 = holders[1] == 3; p3_is_paddle3 = holders[2] == 3; p3_is_paddle4 = holders[3] == 3;
@@ -222,7 +219,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
         {
             return -1;
         }
-        return paddle_holders[game_mode][paddle - 1];
+        return (PlaysASessionGame() ? SessionHolders() : paddle_holders[game_mode])[paddle - 1];
     }
 
     // Each player's stick, D-pad and, for player 1, the keyboard; up and right are positive.
@@ -590,10 +587,16 @@ public partial class Dual_Pong_PC : MonoBehaviour
         return holder == 1 ? GameTextP1Wins : holder == 2 ? GameTextP2Wins : holder == 3 ? GameTextP3Wins : GameTextP4Wins;
     }
 
-    // After the winner's text, a press leaves the game: back to the menu, or on to the story's next cutscene.
+    // After the winner's text, a press leaves the game: back to the menu, on to the story's next cutscene, or back to
+    // the lobby after an online game.
     void FinishTheGame()
     {
         LeaveTheGameMode();
+        if (PlaysASessionGame())
+        {
+            RejoinTheGameLobby();
+            return;
+        }
         if (story_gm == 1)
         {
             game_mode = 0;

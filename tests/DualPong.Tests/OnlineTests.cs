@@ -1,0 +1,144 @@
+using Xunit;
+using static Play;
+
+public class OnlineTests
+{
+    const string Space = "Keyboard Space Bar Key";
+
+    // From the menu, GAME MODE moved on by choice - 1 and ONLINE PLAY: ON, to START GAME: the sessions screen.
+    static Play Sessions(int choice = 2)
+    {
+        var play = new Play("online_multiplayer=true");
+        play.Tap("Keyboard Vertical", -1);
+        for (int i = 1; i < choice; i++) play.Tap("Keyboard Horizontal", 1);
+        play.Tap("Keyboard Vertical", -1);
+        play.Tap("Keyboard Horizontal", 1);
+        play.Tap("Keyboard Vertical", 1);
+        play.Tap("Keyboard Vertical", 1);
+        play.Do(Space, "1");
+        return play;
+    }
+
+    // A Singles session player 1 created and player 2 joined.
+    static Play LobbyWithPlayer2()
+    {
+        var play = Sessions();
+        play.Do(Space, "Xbox A Button P2");
+        Assert.Equal("Player 2 | Right Side | Paddle 2 | Not Ready | Not Host\n", Text("Lobby Information 2"));
+        return play;
+    }
+
+    [Fact]
+    public void PlayerOneCreatesASessionReadiesUpPlaysItsGameAndIsBackInTheLobby()
+    {
+        var play = Sessions();
+        Assert.True(Shown("GameSessionsScreen1"));
+        Assert.StartsWith("Game Event: Singles |", Text("Session Information"));
+        play.Do(Space, "1");
+        Assert.True(Shown("GameLobbyScreen1"));
+        Assert.Equal("Player 1 | Left Side | Paddle 1 | Not Ready | Host\n", Text("Lobby Information 1"));
+        Assert.Equal("CPU 2 | Right Side | Paddle 2 | Stays Ready | Never Host\n", Text("Lobby Information 2"));
+        play.Do(Space);
+        Assert.Equal("Player 1 | Left Side | Paddle 1 | Ready | Host\n", Text("Lobby Information 1"));
+        play.Do(Space);
+        Assert.True(Shown("Paddle_G_transparent (1)"));
+        Assert.False(Shown("Lobby Information 1"));
+        play.Set("score2", 10);
+        for (int i = 0; i < 100 && !play.Field<bool>("game_is_over"); i++) play.Do("60");
+        play.Do(Space, "1");
+        Assert.True(Shown("GameLobbyScreen1"));
+        Assert.False(Shown("Paddle_G_transparent (1)"));
+        Assert.Equal("Player 1 | Left Side | Paddle 1 | Not Ready | Host\n", Text("Lobby Information 1"));
+    }
+
+    [Fact]
+    public void AfterTheHostChangesSidesPlayer2PlaysPaddle1()
+    {
+        var play = LobbyWithPlayer2();
+        play.Do("Xbox Y Button P1", "Xbox A Button P1", "Xbox Vertical LS P1=-1", "Xbox Vertical LS P1=0", "Xbox A Button P1");
+        Assert.Equal("Player 2 | Left Side | Paddle 1 | Not Ready | Not Host\n", Text("Lobby Information 1"));
+        Assert.Equal("Player 1 | Right Side | Paddle 2 | Not Ready | Host\n", Text("Lobby Information 2"));
+        play.Do("Xbox A Button P2", Space, "1", Space, "Xbox Vertical LS P2=1", "10");
+        Assert.True(play.Field<float>("Paddle1YPosition") < 160f);
+    }
+
+    [Fact]
+    public void TheHostHandsTheSessionToPlayer2()
+    {
+        var play = LobbyWithPlayer2();
+        play.Do("Xbox X Button P1", "Xbox Vertical LS P1=-1", "Xbox Vertical LS P1=0", "Xbox A Button P1");
+        Assert.Equal("Player 1 | Left Side | Paddle 1 | Not Ready | Not Host\n", Text("Lobby Information 1"));
+        Assert.Equal("Player 2 | Right Side | Paddle 2 | Not Ready | Host\n", Text("Lobby Information 2"));
+        play.Do("Xbox LB Button P1");
+        Assert.Equal(0, play.Field<int>("OpenPrivateGamerSlots"));
+        play.Do("Xbox LB Button P2");
+        Assert.Equal(1, play.Field<int>("OpenPrivateGamerSlots"));
+    }
+
+    [Fact]
+    public void TheHostRemovesAReadyPlayer2AndStartsAlone()
+    {
+        var play = LobbyWithPlayer2();
+        play.Do(Space, "Xbox A Button P2", "Xbox RB Button P1", "Xbox Vertical LS P1=-1", "Xbox Vertical LS P1=0", "Xbox A Button P1");
+        Assert.Equal("CPU 2 | Right Side | Paddle 2 | Stays Ready | Never Host\n", Text("Lobby Information 2"));
+        Assert.Equal(1, play.Field<int>("GamersInSession"));
+        play.Do(Space);
+        Assert.False(play.Field<bool>("game_lobby"));
+        Assert.True(Shown("Paddle_G_transparent (1)"));
+    }
+
+    [Fact]
+    public void TheHostStartsOnlyWhenEveryGamerIsReady()
+    {
+        var play = LobbyWithPlayer2();
+        play.Do(Space, "1", Space);
+        Assert.Equal(1, play.Field<int>("PlayersReady"));
+        Assert.True(play.Field<bool>("game_lobby"));
+        play.Do("Xbox A Button P2", "Xbox B Button P2");
+        Assert.Equal(1, play.Field<int>("PlayersReady"));
+        Assert.Equal("Player 2 | Right Side | Paddle 2 | Not Ready | Not Host\n", Text("Lobby Information 2"));
+        play.Do("Xbox A Button P2", Space);
+        Assert.Equal(0, play.Field<int>("PlayersReady"));
+        Assert.False(play.Field<bool>("game_lobby"));
+    }
+
+    [Fact]
+    public void PlayerOneJoinsTheListedSessionPlayer2Holds()
+    {
+        var play = LobbyWithPlayer2();
+        play.Do("Xbox Back Button P1", "1");
+        Assert.EndsWith("Players: 1 | Host: Player 2\n", Text("Session Information"));
+        play.Do("Xbox X Button P1", "1");
+        Assert.Equal("Player 1 | Left Side | Paddle 1 | Not Ready | Not Host\n", Text("Lobby Information 1"));
+        Assert.Equal("Player 2 | Right Side | Paddle 2 | Not Ready | Host\n", Text("Lobby Information 2"));
+        Assert.Equal(2, play.Field<int>("GamersInSession"));
+    }
+
+    [Fact]
+    public void LeavingTheLobbyAndTheSessionsScreenLeadsBackToAWorkingMenu()
+    {
+        var play = LobbyWithPlayer2();
+        play.Do("Xbox Back Button P1", "1");
+        Assert.True(Shown("GameSessionsScreen1"));
+        play.Do("Xbox B Button P1", "1");
+        Assert.True(Shown("Game_Menu_Screen"));
+        Assert.False(play.Field<bool>("online"));
+        Assert.Equal(0, play.Field<int>("GamersInSession"));
+        play.Do(Space, "1");
+        Assert.True(Shown("GameSessionsScreen1"));
+    }
+
+    [Fact]
+    public void TheInternetFailedScreenGoesBackToTheMenu()
+    {
+        var play = Sessions();
+        play.Set("internet_failed", true);
+        play.Do("1");
+        Assert.True(Shown("Internet_Failed"));
+        Assert.False(Shown("GameSessionsScreen1"));
+        play.Do("Xbox Back Button P1", "1");
+        Assert.True(Shown("Game_Menu_Screen"));
+        Assert.False(Shown("Internet_Failed"));
+        Assert.False(play.Field<bool>("internet_failed"));
+    }
+}
