@@ -182,13 +182,8 @@ public partial class Dual_Pong_PC : MonoBehaviour
 
     ref float PaddlePosition(int paddle, bool y)
     {
-        switch (paddle)
-        {
-            case 1: if (y) return ref Paddle1YPosition; return ref Paddle1XPosition;
-            case 2: if (y) return ref Paddle2YPosition; return ref Paddle2XPosition;
-            case 3: if (y) return ref Paddle3YPosition; return ref Paddle3XPosition;
-            default: if (y) return ref Paddle4YPosition; return ref Paddle4XPosition;
-        }
+        if (y) return ref OneOfFour(paddle, ref Paddle1YPosition, ref Paddle2YPosition, ref Paddle3YPosition, ref Paddle4YPosition);
+        return ref OneOfFour(paddle, ref Paddle1XPosition, ref Paddle2XPosition, ref Paddle3XPosition, ref Paddle4XPosition);
     }
 
     ref float BallPosition(int ball, bool y)
@@ -293,7 +288,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
     // A CPU paddle keeps to the ball it chose until that ball is hit away or served again.
     int CpuChoosesABall(int paddle)
     {
-        ref int decision = ref paddle == 1 ? ref cpu_split_decision1 : ref paddle == 2 ? ref cpu_split_decision2 : ref paddle == 3 ? ref cpu_split_decision3 : ref cpu_split_decision4;
+        ref int decision = ref OneOfFour(paddle, ref cpu_split_decision1, ref cpu_split_decision2, ref cpu_split_decision3, ref cpu_split_decision4);
         if (decision == 0)
         {
             decision = classic_pong_gm == 1 ? 1 : RandomNumber(1, 3);
@@ -352,7 +347,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
         {
             JuggleToTheBeat(ball);
         }
-        AudioSource hit = paddle == 1 ? sound1 : paddle == 2 ? sound2 : paddle == 3 ? sound3 : sound4;
+        AudioSource hit = OneOfFour(paddle, ref sound1, ref sound2, ref sound3, ref sound4);
         if (hit != null)
         {
             hit.Play();
@@ -369,7 +364,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 
     bool IsCpuPaddle(int paddle)
     {
-        return paddle == 1 ? cpu_is_paddle1 : paddle == 2 ? cpu_is_paddle2 : paddle == 3 ? cpu_is_paddle3 : cpu_is_paddle4;
+        return OneOfFour(paddle, ref cpu_is_paddle1, ref cpu_is_paddle2, ref cpu_is_paddle3, ref cpu_is_paddle4);
     }
 
     // The paddle, and its side (its team in Team games), hit the ball last; the CPU that chose it chooses again.
@@ -381,10 +376,11 @@ public partial class Dual_Pong_PC : MonoBehaviour
         int side = team_gm == 1 ? 2 - paddle % 2 : paddle;
         if (b1) { t1_hit_b1_last = side == 1; t2_hit_b1_last = side == 2; t3_hit_b1_last = side == 3; t4_hit_b1_last = side == 4; }
         else { t1_hit_b2_last = side == 1; t2_hit_b2_last = side == 2; t3_hit_b2_last = side == 3; t4_hit_b2_last = side == 4; }
-        if (cpu_split_decision1 == ball && paddle == 1) cpu_split_decision1 = 0;
-        if (cpu_split_decision2 == ball && paddle == 2) cpu_split_decision2 = 0;
-        if (cpu_split_decision3 == ball && paddle == 3) cpu_split_decision3 = 0;
-        if (cpu_split_decision4 == ball && paddle == 4) cpu_split_decision4 = 0;
+        ref int decision = ref OneOfFour(paddle, ref cpu_split_decision1, ref cpu_split_decision2, ref cpu_split_decision3, ref cpu_split_decision4);
+        if (decision == ball)
+        {
+            decision = 0;
+        }
     }
 
     // The top and bottom edges turn a ball back where no paddle guards them (every edge is guarded in Battle).

@@ -114,7 +114,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
             {
                 JoinTheSession(player);
             }
-            OfPlayer(player, ref player1_is_host, ref player2_is_host, ref player3_is_host, ref player4_is_host) = OfPlayer(player, ref Player1Name, ref Player2Name, ref Player3Name, ref Player4Name) == HostName;
+            OneOfFour(player, ref player1_is_host, ref player2_is_host, ref player3_is_host, ref player4_is_host) = OneOfFour(player, ref Player1Name, ref Player2Name, ref Player3Name, ref Player4Name) == HostName;
         }
     }
 
@@ -123,11 +123,11 @@ public partial class Dual_Pong_PC : MonoBehaviour
     void JoinTheSession(int player)
     {
         string name = player == 1 ? YourName : "Player " + player;
-        OfPlayer(player, ref Player1Name, ref Player2Name, ref Player3Name, ref Player4Name) = name;
+        OneOfFour(player, ref Player1Name, ref Player2Name, ref Player3Name, ref Player4Name) = name;
         Gamer = new Player();
         playerJoined = new Player();
-        OfPlayer(player, ref playerJoined.Player1Name, ref playerJoined.Player2Name, ref playerJoined.Player3Name, ref playerJoined.Player4Name) = name;
-        OfPlayer(player, ref playerJoined.player1_just_joined, ref playerJoined.player2_just_joined, ref playerJoined.player3_just_joined, ref playerJoined.player4_just_joined) = true;
+        OneOfFour(player, ref playerJoined.Player1Name, ref playerJoined.Player2Name, ref playerJoined.Player3Name, ref playerJoined.Player4Name) = name;
+        OneOfFour(player, ref playerJoined.player1_just_joined, ref playerJoined.player2_just_joined, ref playerJoined.player3_just_joined, ref playerJoined.player4_just_joined) = true;
         SetupLobby();
         session_gamers[player - 1] = Gamer;
     }
@@ -193,7 +193,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
     void LobbyControls(int player)
     {
         PadButton button = PlayerButton(player);
-        if (OfPlayer(player, ref Player1Name, ref Player2Name, ref Player3Name, ref Player4Name) == null)
+        if (OneOfFour(player, ref Player1Name, ref Player2Name, ref Player3Name, ref Player4Name) == null)
         {
             if (player > 1 && (button == PadButton.A || button == PadButton.LB) && GamersInSession < 1 + OpenPrivateGamerSlots + OpenPublicGamerSlots)
             {
@@ -201,7 +201,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
             }
             return;
         }
-        bool host = OfPlayer(player, ref player1_is_host, ref player2_is_host, ref player3_is_host, ref player4_is_host);
+        bool host = OneOfFour(player, ref player1_is_host, ref player2_is_host, ref player3_is_host, ref player4_is_host);
         bool choosing = change_host || change_sides || remove_player;
         if (host)
         {
@@ -214,19 +214,19 @@ public partial class Dual_Pong_PC : MonoBehaviour
         }
         if (button == PadButton.A && !(host && choosing))
         {
-            OfPlayer(player, ref player1_readying_up, ref player2_readying_up, ref player3_readying_up, ref player4_readying_up) = true;
+            OneOfFour(player, ref player1_readying_up, ref player2_readying_up, ref player3_readying_up, ref player4_readying_up) = true;
             ReadyUp();
             update_game_lobby = true;
         }
         if (button == PadButton.B)
         {
-            OfPlayer(player, ref player1_canceling_action, ref player2_canceling_action, ref player3_canceling_action, ref player4_canceling_action) = true;
+            OneOfFour(player, ref player1_canceling_action, ref player2_canceling_action, ref player3_canceling_action, ref player4_canceling_action) = true;
             CancelAction();
             update_game_lobby = true;
         }
         if (button == PadButton.Back)
         {
-            OfPlayer(player, ref player1_leaving_session, ref player2_leaving_session, ref player3_leaving_session, ref player4_leaving_session) = true;
+            OneOfFour(player, ref player1_leaving_session, ref player2_leaving_session, ref player3_leaving_session, ref player4_leaving_session) = true;
             LeaveSession();
         }
     }
@@ -242,12 +242,12 @@ public partial class Dual_Pong_PC : MonoBehaviour
             remove_player = button == PadButton.RB;
             ClearThePaddleChoices();
             paddle1_is_highlighted = true;
-            OfPlayer(player, ref player1_is_active, ref player2_is_active, ref player3_is_active, ref player4_is_active) = true;
+            OneOfFour(player, ref player1_is_active, ref player2_is_active, ref player3_is_active, ref player4_is_active) = true;
         }
         if (choosing)
         {
-            int step = P1Steps(PlayerAxis(player, true), ref OfPlayer(player, ref p1_down_presses, ref p2_down_presses, ref p3_down_presses, ref p4_down_presses),
-                ref OfPlayer(player, ref p1_up_presses, ref p2_up_presses, ref p3_up_presses, ref p4_up_presses));
+            int step = P1Steps(PlayerAxis(player, true), ref OneOfFour(player, ref p1_down_presses, ref p2_down_presses, ref p3_down_presses, ref p4_down_presses),
+                ref OneOfFour(player, ref p1_up_presses, ref p2_up_presses, ref p3_up_presses, ref p4_up_presses));
             scroll_up = step > 0;
             scroll_down = step < 0;
             ScrollUp();
@@ -261,8 +261,8 @@ public partial class Dual_Pong_PC : MonoBehaviour
                 ClearThePaddleChoices();
             }
         }
-        if (P1Steps(PlayerAxis(player, false), ref OfPlayer(player, ref p1_left_presses, ref p2_left_presses, ref p3_left_presses, ref p4_left_presses),
-            ref OfPlayer(player, ref p1_right_presses, ref p2_right_presses, ref p3_right_presses, ref p4_right_presses)) != 0)
+        if (P1Steps(PlayerAxis(player, false), ref OneOfFour(player, ref p1_left_presses, ref p2_left_presses, ref p3_left_presses, ref p4_left_presses),
+            ref OneOfFour(player, ref p1_right_presses, ref p2_right_presses, ref p3_right_presses, ref p4_right_presses)) != 0)
         {
             ChangeSlots();
         }
@@ -289,7 +289,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
             new[] { Xbox_A_Button_P4, Xbox_B_Button_P4, Xbox_Back_Button_P4, Xbox_X_Button_P4, Xbox_Y_Button_P4, Xbox_LB_Button_P4, Xbox_RB_Button_P4 },
         };
         int pressed = player == 1 && P1Chooses() ? 0 : Array.FindIndex(pads[player - 1], Input.GetButtonDown);
-        ref int presses = ref OfPlayer(player, ref p1_button_presses, ref p2_button_presses, ref p3_button_presses, ref p4_button_presses);
+        ref int presses = ref OneOfFour(player, ref p1_button_presses, ref p2_button_presses, ref p3_button_presses, ref p4_button_presses);
         if (pressed < 0)
         {
             presses = 0;
@@ -297,8 +297,8 @@ public partial class Dual_Pong_PC : MonoBehaviour
         return pressed < 0 || presses >= 1 ? PadButton.None : (PadButton)(pressed + 1);
     }
 
-    // The one of four values that belongs to the player (1 to 4).
-    static ref T OfPlayer<T>(int player, ref T value1, ref T value2, ref T value3, ref T value4)
+    // The one of four values that belongs to the player, or the paddle, numbered 1 to 4.
+    static ref T OneOfFour<T>(int player, ref T value1, ref T value2, ref T value3, ref T value4)
     {
         if (player == 1) return ref value1;
         if (player == 2) return ref value2;
