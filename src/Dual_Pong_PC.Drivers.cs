@@ -73,12 +73,6 @@ public partial class Dual_Pong_PC : MonoBehaviour
             BounceOffTheEdges(ball);
         }
         CheckForBallCollisions();
-        if (ball_collision && !SpriteCollision1())
-        {
-            ball_collision = false;
-            ball_1_hit_out = false;
-            ball_2_hit_out = false;
-        }
         ShowTheBalls();
         BallOffenseControlsForThePlayers();
         for (int ball = 1; ball <= 2; ball++)
@@ -208,8 +202,11 @@ public partial class Dual_Pong_PC : MonoBehaviour
         return ball == 1 ? (y ? up : left) : !(y ? down : right);
     }
 
+    // A ball sent on a new course by a serve, a paddle or an edge may meet the other ball again: the collision's
+    // latch is cleared here and nowhere else, so that one meeting of the two balls is taken once.
     void SendTheBall(int ball, bool y, bool to_lower)
     {
+        ball_collision = false;
         if (ball == 1 && y) up = to_lower;
         if (ball == 1 && !y) left = to_lower;
         if (ball == 2 && y) down = !to_lower;

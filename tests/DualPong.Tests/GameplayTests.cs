@@ -143,6 +143,31 @@ public class GameplayTests
     }
 
     [Fact]
+    public void TwoGrazingBallsMeetOnceAndPlayGoesOnToPoints()
+    {
+        var play = new Play();
+        play.Start(13);
+        play.Do("1");
+        // Ball 1 of CPU 2 going right and up, ball 2 of CPU 4 left and down, a frame before they graze: they part
+        // on one axis and close on the other, and after it both are blue and red.
+        foreach (string flag in new[] { "t1_hit_b1_last", "t3_hit_b1_last", "t4_hit_b1_last", "t1_hit_b2_last", "t2_hit_b2_last", "t3_hit_b2_last" })
+            play.Set(flag, false);
+        play.Set("t2_hit_b1_last", true);
+        play.Set("t4_hit_b2_last", true);
+        play.Set("Ball1XPosition", 60f);
+        play.Set("Ball1YPosition", 130f);
+        play.Set("Ball2XPosition", 48.5f);
+        play.Set("Ball2YPosition", 114f);
+        play.Set("left", false);
+        play.Set("up", true);
+        play.Set("right", false);
+        play.Set("down", true);
+        play.Set("ball_collision", false);
+        play.Do("3000");
+        Assert.True(play.Field<int>("score1") + play.Field<int>("score2") + play.Field<int>("score3") + play.Field<int>("score4") > 0);
+    }
+
+    [Fact]
     public void PauseStopsTheBallsAndQuitReturnsToTheMenu()
     {
         var play = new Play();
