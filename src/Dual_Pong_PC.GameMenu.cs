@@ -188,10 +188,8 @@ public partial class Dual_Pong_PC : MonoBehaviour
 			ReturnToTheGameMenu();
 			if (gameplay == 1)
 			{
-				// The credits at the end of the story lead back to the menu and its music.
-				gameplay = 0;
-				game_menu = 1;
-				sound_changed = 0;
+				// The credits at the end of the story lead back to the menu and its music, offline after a story session.
+				LeaveTheOnlinePlay();
 			}
 			return;
 		}

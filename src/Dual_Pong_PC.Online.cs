@@ -16,7 +16,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
         StartingTheGameplay();
         online = true;
         SetTheGameModeFlags(game_menu_option2_choice);
-        story_gm = game_menu_option2_choice == 1 ? 1 : 0;
+        StartOrLeaveTheStory();
         game_event_type = team_gm == 1 ? 2 : battle_gm == 1 ? 3 : classic_pong_gm == 1 ? 4 : 1;
         YourName = SignedInGamer.GamerTag;
         update_game_sessions = true;
@@ -68,6 +68,8 @@ public partial class Dual_Pong_PC : MonoBehaviour
         PadButton button = PlayerButton(1);
         if (button == PadButton.A && story_gm == 1)
         {
+            // The press is taken here: the story's first cutscene waits for the next one.
+            p1_button_presses = 1;
             CreateTheStoryGameSession();
         }
         else if (button == PadButton.A)
@@ -144,8 +146,8 @@ public partial class Dual_Pong_PC : MonoBehaviour
         }
     }
 
-    // Back to the game menu from the sessions or the internet failed screen: ReturnToTheGameMenu() hides them, and
-    // the menu takes over from the online play as it does after a game.
+    // Back to the game menu from the sessions or the internet failed screen, or after the story's credits:
+    // ReturnToTheGameMenu() hides them, and the menu takes over from the online play as it does after a game.
     void LeaveTheOnlinePlay()
     {
         EveryoneLeavesTheSession();
@@ -153,6 +155,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
         ReturnFromTheGameplay();
         online = false;
         internet_failed = false;
+        create_story_session = false;
     }
 
     // The lobby: its lines of the paddles, the lobby screen of the game event and its private slots, and each player's

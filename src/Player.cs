@@ -246,6 +246,10 @@ public class Player : Dual_Pong_PC {
     public void LoadGame() {
 
         PlayerData d = SaveSystem.LoadPlayer();
+        // A save file that can't be read leaves the profile fresh, and the next save writes it whole.
+        if (d == null) {
+            return;
+        }
         online_singles_gm_wins = d.player_data_for_online_singles_gm_wins;
         online_team_gm_wins = d.player_data_for_online_team_gm_wins;
         online_battle_gm_wins = d.player_data_for_online_battle_gm_wins;

@@ -129,6 +129,48 @@ public class OnlineTests
     }
 
     [Fact]
+    public void AStorySessionAfterAnOnlineSinglesGameStartsAtItsUserNoteWithNoTrophies()
+    {
+        var play = Sessions();
+        play.Do(Space, "1", Space, "1", Space);
+        play.Set("won_s_trophy", 1);
+        play.Set("score2", 10);
+        play.Set("Ball1XPosition", -60f);
+        play.Do("2", Space, "1", "Xbox Back Button P1", "1", "Xbox B Button P1", "1");
+        Assert.True(Shown("Game_Menu_Screen"));
+        play.Tap("Keyboard Vertical", -1);
+        play.Tap("Keyboard Horizontal", -1);
+        play.Tap("Keyboard Vertical", 1);
+        play.Do(Space, "1", Space);
+        Assert.True(Shown("Story_User_Note1"));
+        Assert.Equal(0, play.Field<int>("won_s_trophy"));
+    }
+
+    [Fact]
+    public void AfterAStorySessionEndsTheGameIsOfflineAgain()
+    {
+        var play = Sessions(1);
+        play.Do(Space, "1");
+        play.Set("game_cutscene", 13);
+        play.Do("1", Space, "1", "1");
+        for (int page = 0; page < 6; page++) play.Do(Space, "1");
+        Assert.True(Shown("Game_Menu_Screen"));
+        Assert.False(play.Field<bool>("online") || play.Field<bool>("create_story_session"));
+        play.Do("Xbox A Button P2", "1");
+        play.Tap("Keyboard Vertical", -1);
+        play.Tap("Keyboard Horizontal", 1);
+        play.Tap("Keyboard Horizontal", 1);
+        play.Tap("Keyboard Vertical", -1);
+        play.Tap("Keyboard Horizontal", 1);
+        play.Tap("Keyboard Vertical", 1);
+        play.Tap("Keyboard Vertical", 1);
+        play.Do(Space, "1", "Xbox Vertical LS P2=1", "10", "Xbox Vertical LS P2=0");
+        Assert.True(play.Field<float>("Paddle2YPosition") < 160f);
+        play.Do(Space);
+        Assert.True(Shown("Pause_Screen_1"));
+    }
+
+    [Fact]
     public void TheInternetFailedScreenGoesBackToTheMenu()
     {
         var play = Sessions();

@@ -20,4 +20,18 @@ public class ProfileTests
         Assert.True(next.Field<Player>("yourAchievements").singles_winner_achievement_unlocked);
         Assert.False(next.Field<Player>("yourAchievements").team_winner_achievement_unlocked);
     }
+
+    [Fact]
+    public void ACutShortProfileStartsTheGameWithAFreshOneThatIsSavedWhole()
+    {
+        string data = Play.NewFolder();
+        Directory.CreateDirectory(data);
+        File.WriteAllText(Path.Combine(data, "DP.playerdata"), "{\"player_data_for_online_singles_gm_wins\":");
+        var play = Play.KeepingFilesIn(data);
+        Assert.True(Play.Shown("Game_Menu_Screen"));
+        Player profile = play.Field<Player>("yourAchievements");
+        Assert.False(profile.singles_winner_achievement_unlocked);
+        profile.UnlockSinglesWinnerAchievement();
+        Assert.True(Play.KeepingFilesIn(data).Field<Player>("yourAchievements").singles_winner_achievement_unlocked);
+    }
 }
