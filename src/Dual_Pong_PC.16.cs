@@ -305,7 +305,6 @@ public partial class Dual_Pong_PC : MonoBehaviour {
 		playerJoined.JoinGame ();
 		Gamer.Tag = null;
 		Gamer.Tag = playerJoined;
-		playerJoined.Dispose ();
 		playerJoined = null;
 	}
 	private void UnhookSessionEvents() {

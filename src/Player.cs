@@ -108,24 +108,24 @@ public class Player : Dual_Pong_PC {
             player4_just_joined = false;
         }
 
-        playerJoined = (object)player_gamertag as Player;
+        playerJoined = this;
     }
 
     public void LeaveGame()
     {
-        if (player1_gamertag != null && playerLeft != null) {
+        if (player1_gamertag != null && player1_gamertag == player_gamertag) {
             player1_gamertag = null;
         }
 
-        if (player2_gamertag != null && playerLeft != null) {
+        if (player2_gamertag != null && player2_gamertag == player_gamertag) {
             player2_gamertag = null;
         }
 
-        if (player3_gamertag != null && playerLeft != null) {
+        if (player3_gamertag != null && player3_gamertag == player_gamertag) {
             player3_gamertag = null;
         }
 
-        if (player4_gamertag != null && playerLeft != null) {
+        if (player4_gamertag != null && player4_gamertag == player_gamertag) {
             player4_gamertag = null;
         }
     }

@@ -103,6 +103,20 @@ public class OnlineTests
     }
 
     [Fact]
+    public void APlayerWhoLeavesTheLobbyTakesOnlyTheirOwnGamerTag()
+    {
+        var play = LobbyWithPlayer2();
+        var player2 = (Player)play.Field<Player[]>("session_gamers")[1].Tag;
+        Assert.Same(player2, player2.playerJoined);
+        play.Do("Xbox Back Button P2", "1");
+        Assert.Null(GamerTag(player2, 2));
+        Assert.Equal("Player 1", GamerTag(player2, 1));
+    }
+
+    static object GamerTag(Player player, int n) =>
+        typeof(Player).GetField($"player{n}_gamertag", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(player);
+
+    [Fact]
     public void PlayerOneJoinsTheListedSessionPlayer2Holds()
     {
         var play = LobbyWithPlayer2();
