@@ -5,7 +5,7 @@ using UnityEngine.UI;
 public partial class Dual_Pong_PC : MonoBehaviour {
 
 	// Sprite collision checker
-	bool SpriteCollision1()
+	bool Ball1TouchesBall2()
 	{
 		if (Ball1White.GetComponent<BoxCollider2D> ().IsTouching (Ball2Green.GetComponent<BoxCollider2D> ()) && classic_pong_gm == 0 ||
 			Ball1White.GetComponent<BoxCollider2D> ().IsTouching (Ball2Blue.GetComponent<BoxCollider2D> ()) && classic_pong_gm == 0 ||
@@ -94,7 +94,7 @@ public partial class Dual_Pong_PC : MonoBehaviour {
 	}
 			
 	// Sprite collision checker
-	bool SpriteCollision2()
+	bool Ball1TouchesPaddle1()
 	{
 		if (Ball1White.GetComponent<BoxCollider2D> ().IsTouching (Paddle1White.GetComponent<BoxCollider2D> ()) && team_gm == 0 ||
 			Ball1White.GetComponent<BoxCollider2D> ().IsTouching (Paddle1Green.GetComponent<BoxCollider2D> ()) && team_gm == 0 ||
@@ -118,7 +118,7 @@ public partial class Dual_Pong_PC : MonoBehaviour {
 		
 
 	// Sprite collision checker
-	bool SpriteCollision3()
+	bool Ball2TouchesPaddle1()
 	{
 		if (Ball2White.GetComponent<BoxCollider2D> ().IsTouching (Paddle1White.GetComponent<BoxCollider2D> ()) && team_gm == 0 ||
 			Ball2White.GetComponent<BoxCollider2D> ().IsTouching (Paddle1Green.GetComponent<BoxCollider2D> ()) && team_gm == 0 ||

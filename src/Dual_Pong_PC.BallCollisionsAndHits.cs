@@ -15,7 +15,7 @@ public partial class Dual_Pong_PC :
 MonoBehaviour
 {
     /// <summary>
-    /// Every branch needs SpriteCollision1 to report true, both balls in play and ball_collision
+    /// Every branch needs Ball1TouchesBall2 to report true, both balls in play and ball_collision
     /// still false, and every branch ends by setting ball_collision to true. The branches are plain
     /// ifs tested in sequence, and several rewrite left, up, right and down, so that latch stops a
     /// later branch from matching the new flags in the same call; at most one branch runs until
@@ -29,7 +29,7 @@ MonoBehaviour
         // hit-out checks ball 1 goes with paddle 1 when left is true, while ball 2 goes with
         // paddle 1 when right is false. Equal left and right values therefore put the balls on
         // opposite horizontal courses, and up and down pair the same way with paddle 3.
-        if (SpriteCollision1() && left == true && up == true && right == true && down == true && ball_1_in_play == true && ball_2_in_play == true && ball_collision == false)
+        if (Ball1TouchesBall2() && left == true && up == true && right == true && down == true && ball_1_in_play == true && ball_2_in_play == true && ball_collision == false)
         {
             sound5 = null;
             sound5 = soundEffect5;
@@ -125,7 +125,7 @@ MonoBehaviour
         // Left is false and up, right and down are true. Left differs from right, so the
         // horizontal pair stays; up equals down, so both become false, giving left false, up
         // false, right true, down false.
-        if (SpriteCollision1() && left == false && up == true && right == true && down == true && ball_1_in_play == true && ball_2_in_play == true && ball_collision == false)
+        if (Ball1TouchesBall2() && left == false && up == true && right == true && down == true && ball_1_in_play == true && ball_2_in_play == true && ball_collision == false)
         {
             sound5 = null;
             sound5 = soundEffect5;
@@ -201,7 +201,7 @@ MonoBehaviour
         }
         // Left, right and down are true and up is false. Left equals right, so both go false; up
         // differs from down and stays, giving false, false, false, true.
-        if (SpriteCollision1() && left == true && up == false && right == true && down == true && ball_1_in_play == true && ball_2_in_play == true && ball_collision == false)
+        if (Ball1TouchesBall2() && left == true && up == false && right == true && down == true && ball_1_in_play == true && ball_2_in_play == true && ball_collision == false)
         {
             sound5 = null;
             sound5 = soundEffect5;
@@ -277,7 +277,7 @@ MonoBehaviour
         }
         // Left, up and down are true and right is false. Up equals down, so both go false while
         // left and right stay, giving true, false, false, false.
-        if (SpriteCollision1() && left == true && up == true && right == false && down == true && ball_1_in_play == true && ball_2_in_play == true && ball_collision == false)
+        if (Ball1TouchesBall2() && left == true && up == true && right == false && down == true && ball_1_in_play == true && ball_2_in_play == true && ball_collision == false)
         {
             sound5 = null;
             sound5 = soundEffect5;
@@ -353,7 +353,7 @@ MonoBehaviour
         }
         // Left, up and right are true and down is false. Left equals right, so both go false,
         // giving false, true, false, false.
-        if (SpriteCollision1() && left == true && up == true && right == true && down == false && ball_1_in_play == true && ball_2_in_play == true && ball_collision == false)
+        if (Ball1TouchesBall2() && left == true && up == true && right == true && down == false && ball_1_in_play == true && ball_2_in_play == true && ball_collision == false)
         {
             sound5 = null;
             sound5 = soundEffect5;
@@ -433,7 +433,7 @@ MonoBehaviour
         // Left and up are false and right and down are true. Neither pair is equal, so no
         // direction flag changes. The branch still plays the sound, clears the axis flags, merges
         // the sped-up and hit-last flags and latches ball_collision.
-        if (SpriteCollision1() && left == false && up == false && right == true && down == true && ball_1_in_play == true && ball_2_in_play == true && ball_collision == false)
+        if (Ball1TouchesBall2() && left == false && up == false && right == true && down == true && ball_1_in_play == true && ball_2_in_play == true && ball_collision == false)
         {
             sound5 = null;
             sound5 = soundEffect5;
@@ -508,7 +508,7 @@ MonoBehaviour
         // Left false, up true, right false, down true: both pairs are equal, so all four invert to
         // true, false, true, false. Writing each flag explicitly gives the same values as
         // inverting them.
-        if (SpriteCollision1() && left == false && up == true && right == false && down == true && ball_1_in_play == true && ball_2_in_play == true && ball_collision == false)
+        if (Ball1TouchesBall2() && left == false && up == true && right == false && down == true && ball_1_in_play == true && ball_2_in_play == true && ball_collision == false)
         {
             sound5 = null;
             sound5 = soundEffect5;
@@ -586,7 +586,7 @@ MonoBehaviour
         }
         // Left false, up true, right true, down false: neither pair is equal, so the direction
         // flags are left as they are.
-        if (SpriteCollision1() && left == false && up == true && right == true && down == false && ball_1_in_play == true && ball_2_in_play == true && ball_collision == false)
+        if (Ball1TouchesBall2() && left == false && up == true && right == true && down == false && ball_1_in_play == true && ball_2_in_play == true && ball_collision == false)
         {
             sound5 = null;
             sound5 = soundEffect5;
@@ -660,7 +660,7 @@ MonoBehaviour
         }
         // Left true, up false, right false, down true: neither pair is equal, so only the shared
         // bookkeeping runs.
-        if (SpriteCollision1() && left == true && up == false && right == false && down == true && ball_1_in_play == true && ball_2_in_play == true && ball_collision == false)
+        if (Ball1TouchesBall2() && left == true && up == false && right == false && down == true && ball_1_in_play == true && ball_2_in_play == true && ball_collision == false)
         {
             sound5 = null;
             sound5 = soundEffect5;
@@ -734,7 +734,7 @@ MonoBehaviour
         }
         // Left true, up false, right true, down false: both pairs are equal, so all four invert to
         // false, true, false, true.
-        if (SpriteCollision1() && left == true && up == false && right == true && down == false && ball_1_in_play == true && ball_2_in_play == true && ball_collision == false)
+        if (Ball1TouchesBall2() && left == true && up == false && right == true && down == false && ball_1_in_play == true && ball_2_in_play == true && ball_collision == false)
         {
             sound5 = null;
             sound5 = soundEffect5;
@@ -812,7 +812,7 @@ MonoBehaviour
         }
         // Left and up are true and right and down are false: neither pair is equal, so directions
         // are unchanged.
-        if (SpriteCollision1() && left == true && up == true && right == false && down == false && ball_1_in_play == true && ball_2_in_play == true && ball_collision == false)
+        if (Ball1TouchesBall2() && left == true && up == true && right == false && down == false && ball_1_in_play == true && ball_2_in_play == true && ball_collision == false)
         {
             sound5 = null;
             sound5 = soundEffect5;
@@ -886,7 +886,7 @@ MonoBehaviour
         }
         // Only down is true. Left equals right, so both become true while up and down differ and
         // stay, giving true, false, true, true.
-        if (SpriteCollision1() && left == false && up == false && right == false && down == true && ball_1_in_play == true && ball_2_in_play == true && ball_collision == false)
+        if (Ball1TouchesBall2() && left == false && up == false && right == false && down == true && ball_1_in_play == true && ball_2_in_play == true && ball_collision == false)
         {
             sound5 = null;
             sound5 = soundEffect5;
@@ -961,7 +961,7 @@ MonoBehaviour
             ball_collision = true;
         }
         // Only right is true. Up equals down, so both become true, giving false, true, true, true.
-        if (SpriteCollision1() && left == false && up == false && right == true && down == false && ball_1_in_play == true && ball_2_in_play == true && ball_collision == false)
+        if (Ball1TouchesBall2() && left == false && up == false && right == true && down == false && ball_1_in_play == true && ball_2_in_play == true && ball_collision == false)
         {
             sound5 = null;
             sound5 = soundEffect5;
@@ -1036,7 +1036,7 @@ MonoBehaviour
             ball_collision = true;
         }
         // Only left is true. Up equals down, so both become true, giving true, true, false, true.
-        if (SpriteCollision1() && left == true && up == false && right == false && down == false && ball_1_in_play == true && ball_2_in_play == true && ball_collision == false)
+        if (Ball1TouchesBall2() && left == true && up == false && right == false && down == false && ball_1_in_play == true && ball_2_in_play == true && ball_collision == false)
         {
             sound5 = null;
             sound5 = soundEffect5;
@@ -1111,7 +1111,7 @@ MonoBehaviour
             ball_collision = true;
         }
         // Only up is true. Left equals right, so both become true, giving true, true, true, false.
-        if (SpriteCollision1() && left == false && up == true && right == false && down == false && ball_1_in_play == true && ball_2_in_play == true && ball_collision == false)
+        if (Ball1TouchesBall2() && left == false && up == true && right == false && down == false && ball_1_in_play == true && ball_2_in_play == true && ball_collision == false)
         {
             sound5 = null;
             sound5 = soundEffect5;
@@ -1188,7 +1188,7 @@ MonoBehaviour
         // All four flags are false, so all become true. This branch and the all-true branch each
         // produce the other's starting state; a second collision flips them back only after
         // ball_collision has been cleared.
-        if (SpriteCollision1() && left == false && up == false && right == false && down == false && ball_1_in_play == true && ball_2_in_play == true && ball_collision == false)
+        if (Ball1TouchesBall2() && left == false && up == false && right == false && down == false && ball_1_in_play == true && ball_2_in_play == true && ball_collision == false)
         {
             sound5 = null;
             sound5 = soundEffect5;
@@ -1267,7 +1267,7 @@ MonoBehaviour
         
     }
     /// <summary>
-    /// Latches a ball's hit-out flag the first time its SpriteCollision check with a paddle reports
+    /// Latches a ball's hit-out flag the first time its touch check with a paddle reports
     /// true and the ball is also past that paddle's position threshold on the axis tested. Every
     /// test starts with the hit-out flag false, so once a flag is set the later tests for that ball
     /// are skipped, and nothing here clears it. Each test also needs the ball's horizontal flag
@@ -1276,18 +1276,18 @@ MonoBehaviour
     /// </summary>
     void CheckTheHitStatusOfBall1AndOr2()
     {
-        // Ball 1 against paddle 1 uses SpriteCollision2 and needs left true. Ball1XPosition + 22
+        // Ball 1 against paddle 1 uses Ball1TouchesPaddle1 and needs left true. Ball1XPosition + 22
         // <= Paddle1XPosition + 11 means the ball X is at most the paddle X minus 11. With
         // Paddle1XPosition at 40, X 29 or less counts and X 30 does not.
-        if (ball_1_hit_out == false && ball_1_horizontal == false && left == true && SpriteCollision2() == true && Ball1XPosition + 22f <= Paddle1XPosition + 11f)
+        if (ball_1_hit_out == false && ball_1_horizontal == false && left == true && Ball1TouchesPaddle1() == true && Ball1XPosition + 22f <= Paddle1XPosition + 11f)
         {
             ball_1_hit_out = true;
         }
 
-        // Ball 2 against paddle 1 uses SpriteCollision3 and needs right false, the reverse flag
+        // Ball 2 against paddle 1 uses Ball2TouchesPaddle1 and needs right false, the reverse flag
         // value from ball 1's left test. It is skipped unless classic_pong_gm is 0, so with any
         // other value ball 2 never latches hit-out from paddles 1 and 2.
-        if (ball_2_hit_out == false && ball_2_horizontal == false && right == false && SpriteCollision3() == true && Ball2XPosition + 22f <= Paddle1XPosition + 11f && classic_pong_gm == 0)
+        if (ball_2_hit_out == false && ball_2_horizontal == false && right == false && Ball2TouchesPaddle1() == true && Ball2XPosition + 22f <= Paddle1XPosition + 11f && classic_pong_gm == 0)
         {
             ball_2_hit_out = true;
         }
@@ -1295,51 +1295,51 @@ MonoBehaviour
         // The paddle 2 threshold lies on the other side: the ball X must be at least the paddle X
         // plus 16. With Paddle2XPosition at 600, Ball1XPosition must reach 616. The ball 1 test
         // here needs left false.
-        if (ball_1_hit_out == false && ball_1_horizontal == false && left == false && SpriteCollision4() == true && Ball1XPosition >= Paddle2XPosition + 16f)
+        if (ball_1_hit_out == false && ball_1_horizontal == false && left == false && Ball1TouchesPaddle2() == true && Ball1XPosition >= Paddle2XPosition + 16f)
         {
             ball_1_hit_out = true;
         }
 
         //Collision with paddle2 for ball_2
-        if (ball_2_hit_out == false && ball_2_horizontal == false && right == true && SpriteCollision5() == true && Ball2XPosition >= Paddle2XPosition + 16f && classic_pong_gm == 0)
+        if (ball_2_hit_out == false && ball_2_horizontal == false && right == true && Ball2TouchesPaddle2() == true && Ball2XPosition >= Paddle2XPosition + 16f && classic_pong_gm == 0)
         {
-            // Ball 2 with paddle 2 mirrors the ball 1 test with right true and SpriteCollision5,
+            // Ball 2 with paddle 2 mirrors the ball 1 test with right true and Ball2TouchesPaddle2,
             // and again counts only when classic_pong_gm is 0.
             ball_2_hit_out = true;
         }
 
         //Collision with paddle3 for ball_1
-        if (ball_1_hit_out == false && ball_1_horizontal == false && left == true && SpriteCollision6() == true && Ball1XPosition + 22f <= Paddle3XPosition + 11f && team_gm == 1)
+        if (ball_1_hit_out == false && ball_1_horizontal == false && left == true && Ball1TouchesPaddle3() == true && Ball1XPosition + 22f <= Paddle3XPosition + 11f && team_gm == 1)
         {
             // When team_gm is 1, paddles 3 and 4 reuse the same X thresholds as paddles 1 and 2
-            // (minus 11 and plus 16). Paddle 3 uses SpriteCollision6 for ball 1 and
-            // SpriteCollision7 for ball 2, with the same left and right values as paddle 1.
+            // (minus 11 and plus 16). Paddle 3 uses Ball1TouchesPaddle3 for ball 1 and
+            // Ball2TouchesPaddle3 for ball 2, with the same left and right values as paddle 1.
             ball_1_hit_out = true;
         }
 
         //Collision with paddle3 for ball_2
-        if (ball_2_hit_out == false && ball_2_horizontal == false && right == false && SpriteCollision7() == true && Ball2XPosition + 22f <= Paddle3XPosition + 11f && team_gm == 1)
+        if (ball_2_hit_out == false && ball_2_horizontal == false && right == false && Ball2TouchesPaddle3() == true && Ball2XPosition + 22f <= Paddle3XPosition + 11f && team_gm == 1)
         {
             ball_2_hit_out = true;
         }
 
         //Collision with paddle4 for ball_1
-        if (ball_1_hit_out == false && ball_1_horizontal == false && left == false && SpriteCollision8() == true && Ball1XPosition >= Paddle4XPosition + 16f && team_gm == 1)
+        if (ball_1_hit_out == false && ball_1_horizontal == false && left == false && Ball1TouchesPaddle4() == true && Ball1XPosition >= Paddle4XPosition + 16f && team_gm == 1)
         {
-            // Paddle 4 uses SpriteCollision8 for ball 1 and SpriteCollision9 for ball 2, with the
+            // Paddle 4 uses Ball1TouchesPaddle4 for ball 1 and Ball2TouchesPaddle4 for ball 2, with the
             // paddle 2 flag values and the plus-16 X threshold.
             ball_1_hit_out = true;
         }
 
         //Collision with paddle4 for ball_2
-        if (ball_2_hit_out == false && ball_2_horizontal == false && right == true && SpriteCollision9() == true && Ball2XPosition >= Paddle4XPosition + 16f && team_gm == 1)
+        if (ball_2_hit_out == false && ball_2_horizontal == false && right == true && Ball2TouchesPaddle4() == true && Ball2XPosition >= Paddle4XPosition + 16f && team_gm == 1)
         {
             ball_2_hit_out = true;
         }
 
 
         //Collision with paddle3 for ball_1
-        if (ball_1_hit_out == false && ball_1_vertical == false && up == true && SpriteCollision6() == true && Ball1YPosition + 22f <= Paddle3YPosition + 11f && battle_gm == 1)
+        if (ball_1_hit_out == false && ball_1_vertical == false && up == true && Ball1TouchesPaddle3() == true && Ball1YPosition + 22f <= Paddle3YPosition + 11f && battle_gm == 1)
         {
             // When battle_gm is 1, the same paddle 3 and 4 sprite checks are tested on Y, against
             // ball_1_vertical and up for ball 1. A ball counts when its Y is at most
@@ -1349,14 +1349,14 @@ MonoBehaviour
         }
 
         //Collision with paddle3 for ball_2
-        if (ball_2_hit_out == false && ball_2_vertical == false && down == false && SpriteCollision7() == true && Ball2YPosition + 22f <= Paddle3YPosition + 11f && battle_gm == 1)
+        if (ball_2_hit_out == false && ball_2_vertical == false && down == false && Ball2TouchesPaddle3() == true && Ball2YPosition + 22f <= Paddle3YPosition + 11f && battle_gm == 1)
         {
             // Ball 2 pairs down false with paddle 3, just as it pairs right false with paddle 1.
             ball_2_hit_out = true;
         }
 
         //Collision with paddle4 for ball_1
-        if (ball_1_hit_out == false && ball_1_vertical == false && up == false && SpriteCollision8() == true && Ball1YPosition >= Paddle4YPosition + 16f && battle_gm == 1)
+        if (ball_1_hit_out == false && ball_1_vertical == false && up == false && Ball1TouchesPaddle4() == true && Ball1YPosition >= Paddle4YPosition + 16f && battle_gm == 1)
         {
             // Paddle 4 on Y needs the ball Y to be at least Paddle4YPosition plus 16. The test
             // uses up false for ball 1, and the next one uses down true for ball 2.
@@ -1364,7 +1364,7 @@ MonoBehaviour
         }
 
         //Collision with paddle4 for ball_2
-        if (ball_2_hit_out == false && ball_2_vertical == false && down == true && SpriteCollision9() == true && Ball2YPosition >= Paddle4YPosition + 16f && battle_gm == 1)
+        if (ball_2_hit_out == false && ball_2_vertical == false && down == true && Ball2TouchesPaddle4() == true && Ball2YPosition >= Paddle4YPosition + 16f && battle_gm == 1)
         {
             ball_2_hit_out = true;
         }

@@ -275,10 +275,10 @@ public partial class Dual_Pong_PC : MonoBehaviour
     bool PaddlesTouch(int paddle, int other)
     {
         int low = Mathf.Min(paddle, other), high = Mathf.Max(paddle, other);
-        if (low == 1 && high == 3) return SpriteCollision10();
-        if (low == 2 && high == 3) return SpriteCollision11();
-        if (low == 1 && high == 4) return SpriteCollision12();
-        if (low == 2 && high == 4) return SpriteCollision13();
+        if (low == 1 && high == 3) return Paddle1TouchesPaddle3();
+        if (low == 2 && high == 3) return Paddle2TouchesPaddle3();
+        if (low == 1 && high == 4) return Paddle1TouchesPaddle4();
+        if (low == 2 && high == 4) return Paddle2TouchesPaddle4();
         return false;
     }
 
@@ -301,10 +301,10 @@ public partial class Dual_Pong_PC : MonoBehaviour
     {
         switch (paddle)
         {
-            case 1: return ball == 1 ? SpriteCollision2() : SpriteCollision3();
-            case 2: return ball == 1 ? SpriteCollision4() : SpriteCollision5();
-            case 3: return ball == 1 ? SpriteCollision6() : SpriteCollision7();
-            default: return ball == 1 ? SpriteCollision8() : SpriteCollision9();
+            case 1: return ball == 1 ? Ball1TouchesPaddle1() : Ball2TouchesPaddle1();
+            case 2: return ball == 1 ? Ball1TouchesPaddle2() : Ball2TouchesPaddle2();
+            case 3: return ball == 1 ? Ball1TouchesPaddle3() : Ball2TouchesPaddle3();
+            default: return ball == 1 ? Ball1TouchesPaddle4() : Ball2TouchesPaddle4();
         }
     }
 

@@ -3,8 +3,8 @@ using UnityEngine.UI;
 
 public partial class Dual_Pong_PC : MonoBehaviour {
 
-	// Sprite Collision 4
-	private bool SpriteCollision4 () {
+	// Sprite collision checker
+	private bool Ball1TouchesPaddle2 () {
 
 		if (Ball1White.GetComponent<BoxCollider2D>().IsTouching (Paddle2White.GetComponent<BoxCollider2D> ()) && team_gm == 0 ||
 		    Ball1White.GetComponent<BoxCollider2D>().IsTouching (Paddle2Blue.GetComponent<BoxCollider2D> ()) && team_gm == 0 ||
@@ -29,8 +29,8 @@ public partial class Dual_Pong_PC : MonoBehaviour {
 
 	}
 
-	// Sprite Collision 5
-	private bool SpriteCollision5 () {
+	// Sprite collision checker
+	private bool Ball2TouchesPaddle2 () {
 
 		if (Ball2White.GetComponent<BoxCollider2D>().IsTouching (Paddle2White.GetComponent<BoxCollider2D> ()) && team_gm == 0 ||
 			Ball2White.GetComponent<BoxCollider2D>().IsTouching (Paddle2Blue.GetComponent<BoxCollider2D> ()) && team_gm == 0 ||
@@ -55,8 +55,8 @@ public partial class Dual_Pong_PC : MonoBehaviour {
 		
 	}
 
-	// Sprite Collision 6
-	private bool SpriteCollision6 () {
+	// Sprite collision checker
+	private bool Ball1TouchesPaddle3 () {
 
 		if (Ball1White.GetComponent<BoxCollider2D>().IsTouching (Paddle3Yellow.GetComponent<BoxCollider2D> ()) && team_gm == 0 ||
 		    Ball1Green.GetComponent<BoxCollider2D>().IsTouching (Paddle3Yellow.GetComponent<BoxCollider2D> ()) && team_gm == 0 ||
@@ -80,8 +80,8 @@ public partial class Dual_Pong_PC : MonoBehaviour {
 		
 	}
 
-	// Sprite Collision 7
-	private bool SpriteCollision7 () {
+	// Sprite collision checker
+	private bool Ball2TouchesPaddle3 () {
 
 		if (Ball2White.GetComponent<BoxCollider2D>().IsTouching (Paddle3Yellow.GetComponent<BoxCollider2D> ()) && team_gm == 0 ||
 			Ball2Green.GetComponent<BoxCollider2D>().IsTouching (Paddle3Yellow.GetComponent<BoxCollider2D> ()) && team_gm == 0 ||
@@ -105,8 +105,8 @@ public partial class Dual_Pong_PC : MonoBehaviour {
 		
 	}
 
-	// Sprite Collision 8
-	private bool SpriteCollision8 () {
+	// Sprite collision checker
+	private bool Ball1TouchesPaddle4 () {
 
 		if (Ball1White.GetComponent<BoxCollider2D>().IsTouching (Paddle4Red.GetComponent<BoxCollider2D> ()) && team_gm == 0 ||
 		    Ball1Green.GetComponent<BoxCollider2D>().IsTouching (Paddle4Red.GetComponent<BoxCollider2D> ()) && team_gm == 0 ||
@@ -130,8 +130,8 @@ public partial class Dual_Pong_PC : MonoBehaviour {
 		
 	}
 
-	// Sprite Collision 9
-	private bool SpriteCollision9 () {
+	// Sprite collision checker
+	private bool Ball2TouchesPaddle4 () {
 
 		if (Ball2White.GetComponent<BoxCollider2D>().IsTouching (Paddle4Red.GetComponent<BoxCollider2D> ()) && team_gm == 0 ||
 			Ball2Green.GetComponent<BoxCollider2D>().IsTouching (Paddle4Red.GetComponent<BoxCollider2D> ()) && team_gm == 0 ||
@@ -155,8 +155,8 @@ public partial class Dual_Pong_PC : MonoBehaviour {
 		
 	}
 
-	// Sprite Collision 10
-	private bool SpriteCollision10 () {
+	// Sprite collision checker
+	private bool Paddle1TouchesPaddle3 () {
 
 		if (Paddle1Green.GetComponent<BoxCollider2D>().IsTouching (Paddle3Yellow.GetComponent<BoxCollider2D> ()) && team_gm == 0 ||
 		    SmallPaddle1Green.GetComponent<BoxCollider2D>().IsTouching (SmallPaddle3Green.GetComponent<BoxCollider2D> ()) && team_gm == 1) {
@@ -169,8 +169,8 @@ public partial class Dual_Pong_PC : MonoBehaviour {
 		
 	}
 
-	// Sprite Collision 11
-	private bool SpriteCollision11 () {
+	// Sprite collision checker
+	private bool Paddle2TouchesPaddle3 () {
 
 		if (Paddle2Blue.GetComponent<BoxCollider2D>().IsTouching (Paddle3Yellow.GetComponent<BoxCollider2D> ()) && team_gm == 0) {
 			
@@ -182,8 +182,8 @@ public partial class Dual_Pong_PC : MonoBehaviour {
 		
 	}
 
-	// Sprite Collision 12
-	private bool SpriteCollision12 () {
+	// Sprite collision checker
+	private bool Paddle1TouchesPaddle4 () {
 
 		if (Paddle1Green.GetComponent<BoxCollider2D>().IsTouching (Paddle4Red.GetComponent<BoxCollider2D> ()) && team_gm == 0) {
 			
@@ -195,8 +195,8 @@ public partial class Dual_Pong_PC : MonoBehaviour {
 		
 	}
 
-	// Sprite Collision 13
-	private bool SpriteCollision13 () {
+	// Sprite collision checker
+	private bool Paddle2TouchesPaddle4 () {
 
 		if (Paddle2Blue.GetComponent<BoxCollider2D>().IsTouching (Paddle4Red.GetComponent<BoxCollider2D> ()) && team_gm == 0 ||
 		    SmallPaddle2Blue.GetComponent<BoxCollider2D>().IsTouching (SmallPaddle4Blue.GetComponent<BoxCollider2D> ()) && team_gm == 1) {
