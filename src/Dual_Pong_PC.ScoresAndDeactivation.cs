@@ -134,8 +134,6 @@ public partial class Dual_Pong_PC : MonoBehaviour
 
             change_score2 = false;
         }
-
-        return;
     }
 
     private void ChangeScore3()
@@ -267,8 +265,6 @@ public partial class Dual_Pong_PC : MonoBehaviour
 
             change_score3 = false;
         }
-
-        return;
     }
 
     private void ChangeScore4()
@@ -400,17 +396,11 @@ public partial class Dual_Pong_PC : MonoBehaviour
 
             change_score4 = false;
         }
-
-        return;
     }
 
     private int RandomNumber(int min, int max)
     {
-        int randomnumber;
-
-        randomnumber = Random.Range(min, max);
-
-        return randomnumber;
+        return Random.Range(min, max);
     }
 
     private void DeactivateAllUnityGameObjects()
@@ -442,8 +432,6 @@ public partial class Dual_Pong_PC : MonoBehaviour
         DeactivateGameMenuUIText();
         DeactivateGameSessionsUIText();
         DeactivateGameLobbyUIText();
-
-        return;
     }
 
     private void DeactivateGameMenuScreens()
@@ -452,8 +440,6 @@ public partial class Dual_Pong_PC : MonoBehaviour
         {
             GameMenuScreen.SetActive(false);
         }
-
-        return;
     }
 
     private void DeactivateControlsScreens()
@@ -490,8 +476,6 @@ public partial class Dual_Pong_PC : MonoBehaviour
         {
             ControlsScreenGameSessionsControls1.SetActive(false);
         }
-
-        return;
     }
 
     private void DeactivateCreditsScreens()
@@ -520,8 +504,6 @@ public partial class Dual_Pong_PC : MonoBehaviour
         {
             CreditsScreenExtraLifeScreen4.SetActive(false);
         }
-
-        return;
     }
 
     private void DeactivateGameSessionsScreens()
@@ -530,8 +512,6 @@ public partial class Dual_Pong_PC : MonoBehaviour
         {
             GameSessionsScreen.SetActive(false);
         }
-
-        return;
     }
 
     private void DeactivateGameLobbyScreens()
@@ -584,8 +564,6 @@ public partial class Dual_Pong_PC : MonoBehaviour
         {
             GameLobbyScreen12.SetActive(false);
         }
-
-        return;
     }
 
     private void DeactivateInternetFailedScreens()
@@ -594,8 +572,6 @@ public partial class Dual_Pong_PC : MonoBehaviour
         {
             InternetFailedScreen.SetActive(false);
         }
-
-        return;
     }
 
     private void DeactivateGameCutscenes()
@@ -732,8 +708,6 @@ public partial class Dual_Pong_PC : MonoBehaviour
         {
             GameCutsceneStoryUserNote1.SetActive(false);
         }
-
-        return;
     }
 
     private void DeactivateBackgrounds()
@@ -742,8 +716,6 @@ public partial class Dual_Pong_PC : MonoBehaviour
         {
             Background.SetActive(false);
         }
-
-        return;
     }
 
     private void DeactivateBall1()
@@ -784,8 +756,6 @@ public partial class Dual_Pong_PC : MonoBehaviour
         {
             Ball1Yellow.SetActive(false);
         }
-
-        return;
     }
 
     private void DeactivateBall2()
@@ -826,8 +796,6 @@ public partial class Dual_Pong_PC : MonoBehaviour
         {
             Ball2Yellow.SetActive(false);
         }
-
-        return;
     }
 
     private void DeactivatePaddle1()
@@ -840,8 +808,6 @@ public partial class Dual_Pong_PC : MonoBehaviour
         {
             Paddle1Green.SetActive(false);
         }
-
-        return;
     }
 
     private void DeactivatePaddle2()
@@ -854,8 +820,6 @@ public partial class Dual_Pong_PC : MonoBehaviour
         {
             Paddle2Blue.SetActive(false);
         }
-
-        return;
     }
 
     private void DeactivatePaddle3()
@@ -864,8 +828,6 @@ public partial class Dual_Pong_PC : MonoBehaviour
         {
             Paddle3Yellow.SetActive(false);
         }
-
-        return;
     }
 
     private void DeactivatePaddle4()
@@ -874,8 +836,6 @@ public partial class Dual_Pong_PC : MonoBehaviour
         {
             Paddle4Red.SetActive(false);
         }
-
-        return;
     }
 
     private void DeactivateSmallPaddle1()
@@ -884,8 +844,6 @@ public partial class Dual_Pong_PC : MonoBehaviour
         {
             SmallPaddle1Green.SetActive(false);
         }
-
-        return;
     }
 
     private void DeactivateSmallPaddle2()
@@ -894,8 +852,6 @@ public partial class Dual_Pong_PC : MonoBehaviour
         {
             SmallPaddle2Blue.SetActive(false);
         }
-
-        return;
     }
 
     private void DeactivateSmallPaddle3()
@@ -904,8 +860,6 @@ public partial class Dual_Pong_PC : MonoBehaviour
         {
             SmallPaddle3Green.SetActive(false);
         }
-
-        return;
     }
 
     private void DeactivateSmallPaddle4()
@@ -914,8 +868,6 @@ public partial class Dual_Pong_PC : MonoBehaviour
         {
             SmallPaddle4Blue.SetActive(false);
         }
-
-        return;
     }
 
     private void DeactivateScore1()
@@ -1044,8 +996,6 @@ public partial class Dual_Pong_PC : MonoBehaviour
         {
             Score1Of30.SetActive(false);
         }
-
-        return;
     }
 
     private void DeactivateScore2()
@@ -1174,8 +1124,6 @@ public partial class Dual_Pong_PC : MonoBehaviour
         {
             Score2Of30.SetActive(false);
         }
-
-        return;
     }
 
     private void DeactivateScore3()
@@ -1304,7 +1252,5 @@ public partial class Dual_Pong_PC : MonoBehaviour
         {
             Score3Of30.SetActive(false);
         }
-
-        return;
     }
 }

@@ -2,9 +2,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Audio;
 
-#if (!UNITY_WEBPLAYER && !UNITY_WII && !UNITY_IPHONE)
-#endif
-
 public partial class Dual_Pong_PC : MonoBehaviour {
 
   [SerializeField]
@@ -243,7 +240,7 @@ public partial class Dual_Pong_PC : MonoBehaviour {
     int sound_changed = 0;
     int credits = 0;
     int controls = 0;
-    int set_variables = 124;
+    int set_variables = 0;
     int set_defaults = 0;
     int cpu_split_decision1 = 0;
     int cpu_split_decision2 = 0;
