@@ -115,7 +115,7 @@ public partial class Dual_Pong_PC : MonoBehaviour {
 	void Paddle1And2ControlsForBall1AndP1(){
 		if (Input.GetAxis (Keyboard_Horizontal) < -dead_space_for_Keyboard_Keys || Input.GetAxis (Xbox_Horizontal_LS_P1) < -dead_space_for_Thumbsticks
 			|| Input.GetAxis(Xbox_Horizontal_RS_P1) < -dead_space_for_Thumbsticks || Input.GetAxis(Xbox_Horizontal_Dpad_P1) < -dead_space_for_Dpad && Input.GetAxis(Xbox_Vertical_Dpad_P1) == 0 || Input.GetButtonDown(Xbox_X_Button_P1) || Input.GetButtonDown(Xbox_Y_Button_P1)) {
-			if (!(up) && up == false) {
+			if (!up) {
 				up = true;
 			} else if (up) {
 				up = false;
@@ -141,7 +141,7 @@ public partial class Dual_Pong_PC : MonoBehaviour {
 		if (Input.GetButtonDown(Keyboard_Right_CTRL_Key) || Input.GetButtonDown (Keyboard_A_Key) || Input.GetAxis(Xbox_Vertical_RS_P1) > dead_space_for_Thumbsticks
 			|| Input.GetAxis(Xbox_LT_P1) > dead_space_for_Triggers) {
 			ball_1_spedup = true;
-			if (!(up) && up == false) {
+			if (!up) {
 				up = true;
 			} else if (up) {
 				up = false;
