@@ -26,7 +26,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 			ball_2_offense_timer = ball_offense_time_limit;
 		}
 		
-		// Move P1 up (one)
+		// Simple Boom: the ball moves twice as fast
 		if(Input.GetButtonDown (Keyboard_Right_Shift_Key) || Input.GetButtonDown (Keyboard_S_Key) || Input.GetButtonDown (Xbox_Clicked_LS_P1) || Input.GetButtonDown (Xbox_Clicked_RS_P1)
 			|| (Input.GetAxis (Xbox_Vertical_Dpad_P1) > dead_space_for_Dpad && Input.GetAxis (Xbox_Horizontal_Dpad_P1) < -dead_space_for_Dpad)
 			|| (Input.GetAxis (Xbox_Vertical_Dpad_P1) > dead_space_for_Dpad && Input.GetAxis (Xbox_Horizontal_Dpad_P1) > dead_space_for_Dpad)
@@ -39,7 +39,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 			ball_2_offense_timer = ball_offense_time_limit;
 		}
 		
-		// Move P1 down
+		// Horizontal Boom: faster, and the ball's direction reversed
 		if(Input.GetButtonDown (Keyboard_Right_CTRL_Key) || Input.GetButtonDown (Keyboard_A_Key) || Input.GetAxis (Xbox_Vertical_RS_P1) > dead_space_for_Thumbsticks || Input.GetAxis (Xbox_LT_P1) > dead_space_for_Triggers)
 		{
 			ball_2_spedup = true;
@@ -52,7 +52,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 			ball_2_offense_timer = ball_offense_time_limit;
 		}
 		
-		// Make P1 hit twice
+		// Faster, and the ball sent horizontal
 		if(Input.GetButtonDown (Keyboard_INS_Key) || Input.GetButtonDown (Keyboard_Num_Pad_0_Key) || Input.GetButtonDown (Keyboard_D_Key) || Input.GetAxis (Xbox_Vertical_RS_P1) < -dead_space_for_Thumbsticks || Input.GetButtonDown (Xbox_LB_Button_P1))
 		{
 			ball_2_spedup = true;
@@ -61,7 +61,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 			ball_2_offense_timer = ball_offense_time_limit;
 		}
 		
-		// All the stuff below only applies for AI
+		// Count the ball's offense timer up to its limit
 		if(ball_2_offense_timer < ball_offense_time_limit)
 			ball_2_offense_timer++;
 	}
@@ -89,7 +89,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 			ball_1_offense_timer = ball_offense_time_limit;
 		}
 		
-		// Move P2 up (one)
+		// Simple Boom: the ball moves twice as fast
 		if(Input.GetButtonDown (Xbox_Clicked_LS_P2) || Input.GetButtonDown (Xbox_Clicked_RS_P2)
 			|| (Input.GetAxis (Xbox_Vertical_Dpad_P2) > dead_space_for_Dpad && Input.GetAxis (Xbox_Horizontal_Dpad_P2) < -dead_space_for_Dpad)
 			|| (Input.GetAxis (Xbox_Vertical_Dpad_P2) > dead_space_for_Dpad && Input.GetAxis (Xbox_Horizontal_Dpad_P2) > dead_space_for_Dpad)
@@ -102,7 +102,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 			ball_1_offense_timer = ball_offense_time_limit;
 		}
 		
-		// Move P2 down
+		// Horizontal Boom: faster, and the ball's direction reversed
 		if(Input.GetAxis (Xbox_Vertical_RS_P2) > dead_space_for_Thumbsticks || Input.GetAxis (Xbox_LT_P2) > dead_space_for_Triggers)
 		{
 			ball_1_spedup = true;
@@ -115,7 +115,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 			ball_1_offense_timer = ball_offense_time_limit;
 		}
 		
-		// Make P2 hit twice
+		// Faster, and the ball sent horizontal
 		if(Input.GetAxis (Xbox_Vertical_RS_P2) < -dead_space_for_Thumbsticks || Input.GetButtonDown (Xbox_LB_Button_P2))
 		{
 			ball_1_spedup = true;
@@ -124,7 +124,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 			ball_1_offense_timer = ball_offense_time_limit;
 		}
 
-		// All the stuff below only applies for AI
+		// Count the ball's offense timer up to its limit
 		if(ball_1_offense_timer < ball_offense_time_limit)
 			ball_1_offense_timer++;
 	}
@@ -152,7 +152,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 			ball_2_offense_timer = ball_offense_time_limit;
 		}
 		
-		// Move P2 up (one)
+		// Simple Boom: the ball moves twice as fast
 		if(Input.GetButtonDown (Xbox_Clicked_LS_P2) || Input.GetButtonDown (Xbox_Clicked_RS_P2)
 			|| (Input.GetAxis (Xbox_Vertical_Dpad_P2) > dead_space_for_Dpad && Input.GetAxis (Xbox_Horizontal_Dpad_P2) < -dead_space_for_Dpad)
 			|| (Input.GetAxis (Xbox_Vertical_Dpad_P2) > dead_space_for_Dpad && Input.GetAxis (Xbox_Horizontal_Dpad_P2) > dead_space_for_Dpad)
@@ -165,7 +165,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 			ball_2_offense_timer = ball_offense_time_limit;
 		}
 		
-		// Move P2 down
+		// Horizontal Boom: faster, and the ball's direction reversed
 		if(Input.GetAxis (Xbox_Vertical_RS_P2) > dead_space_for_Thumbsticks || Input.GetAxis (Xbox_LT_P2) > dead_space_for_Triggers)
 		{
 			ball_2_spedup = true;
@@ -178,7 +178,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 			ball_2_offense_timer = ball_offense_time_limit;
 		}
 		
-		// Make P2 hit twice
+		// Faster, and the ball sent horizontal
 		if(Input.GetAxis (Xbox_Vertical_RS_P2) < -dead_space_for_Thumbsticks || Input.GetButtonDown (Xbox_LB_Button_P2))
 		{
 			ball_2_spedup = true;
@@ -187,7 +187,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 			ball_2_offense_timer = ball_offense_time_limit;
 		}
 		
-		// All the stuff below only applies for AI
+		// Count the ball's offense timer up to its limit
 		if(ball_2_offense_timer < ball_offense_time_limit)
 			ball_2_offense_timer++;
 	}
@@ -215,7 +215,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 			ball_1_offense_timer = ball_offense_time_limit;
 		}
 		
-		// Move P3 up (one)
+		// Simple Boom: the ball moves twice as fast
 		if(Input.GetButtonDown (Xbox_Clicked_LS_P3) || Input.GetButtonDown (Xbox_Clicked_RS_P3)
 			|| (Input.GetAxis (Xbox_Vertical_Dpad_P3) > dead_space_for_Dpad && Input.GetAxis (Xbox_Horizontal_Dpad_P3) < -dead_space_for_Dpad)
 			|| (Input.GetAxis (Xbox_Vertical_Dpad_P3) > dead_space_for_Dpad && Input.GetAxis (Xbox_Horizontal_Dpad_P3) > dead_space_for_Dpad)
@@ -228,7 +228,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 			ball_1_offense_timer = ball_offense_time_limit;
 		}
 		
-		// Move P3 down
+		// Horizontal Boom: faster, and the ball's direction reversed
 		if(Input.GetAxis (Xbox_Vertical_RS_P3) > dead_space_for_Thumbsticks || Input.GetAxis (Xbox_LT_P3) > dead_space_for_Triggers)
 		{
 			ball_1_spedup = true;
@@ -241,7 +241,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 			ball_1_offense_timer = ball_offense_time_limit;
 		}
 		
-		// Make P3 hit twice
+		// Faster, and the ball sent horizontal
 		if(Input.GetAxis (Xbox_Vertical_RS_P3) < -dead_space_for_Thumbsticks || Input.GetButtonDown (Xbox_LB_Button_P3))
 		{
 			ball_1_spedup = true;
@@ -250,7 +250,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 			ball_1_offense_timer = ball_offense_time_limit;
 		}
 		
-		// All the stuff below only applies for AI
+		// Count the ball's offense timer up to its limit
 		if(ball_1_offense_timer < ball_offense_time_limit)
 			ball_1_offense_timer++;
 	}
@@ -278,7 +278,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 			ball_2_offense_timer = ball_offense_time_limit;
 		}
 		
-		// Move P3 up (one)
+		// Simple Boom: the ball moves twice as fast
 		if(Input.GetButtonDown (Xbox_Clicked_LS_P3) || Input.GetButtonDown (Xbox_Clicked_RS_P3)
 			|| (Input.GetAxis (Xbox_Vertical_Dpad_P3) > dead_space_for_Dpad && Input.GetAxis (Xbox_Horizontal_Dpad_P3) < -dead_space_for_Dpad)
 			|| (Input.GetAxis (Xbox_Vertical_Dpad_P3) > dead_space_for_Dpad && Input.GetAxis (Xbox_Horizontal_Dpad_P3) > dead_space_for_Dpad)
@@ -291,7 +291,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 			ball_2_offense_timer = ball_offense_time_limit;
 		}
 		
-		// Move P3 down
+		// Horizontal Boom: faster, and the ball's direction reversed
 		if(Input.GetAxis (Xbox_Vertical_RS_P3) > dead_space_for_Thumbsticks || Input.GetAxis (Xbox_LT_P3) > dead_space_for_Triggers)
 		{
 			ball_2_spedup = true;
@@ -304,7 +304,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 			ball_2_offense_timer = ball_offense_time_limit;
 		}
 		
-		// Make P3 hit twice
+		// Faster, and the ball sent horizontal
 		if(Input.GetAxis (Xbox_Vertical_RS_P3) < -dead_space_for_Thumbsticks || Input.GetButtonDown (Xbox_LB_Button_P3))
 		{
 			ball_2_spedup = true;
@@ -313,7 +313,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 			ball_2_offense_timer = ball_offense_time_limit;
 		}
 		
-		// All the stuff below only applies for AI
+		// Count the ball's offense timer up to its limit
 		if(ball_2_offense_timer < ball_offense_time_limit)
 			ball_2_offense_timer++;
 	}
@@ -341,7 +341,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 			ball_1_offense_timer = ball_offense_time_limit;
 		}
 		
-		// Move P4 up (one)
+		// Simple Boom: the ball moves twice as fast
 		if(Input.GetButtonDown (Xbox_Clicked_LS_P4) || Input.GetButtonDown (Xbox_Clicked_RS_P4)
 			|| (Input.GetAxis (Xbox_Vertical_Dpad_P4) > dead_space_for_Dpad && Input.GetAxis (Xbox_Horizontal_Dpad_P4) < -dead_space_for_Dpad)
 			|| (Input.GetAxis (Xbox_Vertical_Dpad_P4) > dead_space_for_Dpad && Input.GetAxis (Xbox_Horizontal_Dpad_P4) > dead_space_for_Dpad)
@@ -354,7 +354,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 			ball_1_offense_timer = ball_offense_time_limit;
 		}
 		
-		// Move P4 down
+		// Horizontal Boom: faster, and the ball's direction reversed
 		if(Input.GetAxis (Xbox_Vertical_RS_P4) > dead_space_for_Thumbsticks || Input.GetAxis (Xbox_LT_P4) > dead_space_for_Triggers)
 		{
 			ball_1_spedup = true;
@@ -367,7 +367,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 			ball_1_offense_timer = ball_offense_time_limit;
 		}
 		
-		// Make P4 hit twice
+		// Faster, and the ball sent horizontal
 		if(Input.GetAxis (Xbox_Vertical_RS_P4) < -dead_space_for_Thumbsticks || Input.GetButtonDown (Xbox_LB_Button_P4))
 		{
 			ball_1_spedup = true;
@@ -376,7 +376,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 			ball_1_offense_timer = ball_offense_time_limit;
 		}
 		
-		// All the stuff below only applies for AI
+		// Count the ball's offense timer up to its limit
 		if(ball_1_offense_timer < ball_offense_time_limit)
 			ball_1_offense_timer++;
 	}
@@ -404,7 +404,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 			ball_2_offense_timer = ball_offense_time_limit;
 		}
 		
-		// Move P4 up (one)
+		// Simple Boom: the ball moves twice as fast
 		if(Input.GetButtonDown (Xbox_Clicked_LS_P4) || Input.GetButtonDown (Xbox_Clicked_RS_P4)
 			|| (Input.GetAxis (Xbox_Vertical_Dpad_P4) > dead_space_for_Dpad && Input.GetAxis (Xbox_Horizontal_Dpad_P4) < -dead_space_for_Dpad)
 			|| (Input.GetAxis (Xbox_Vertical_Dpad_P4) > dead_space_for_Dpad && Input.GetAxis (Xbox_Horizontal_Dpad_P4) > dead_space_for_Dpad)
@@ -417,7 +417,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 			ball_2_offense_timer = ball_offense_time_limit;
 		}
 		
-		// Move P4 down
+		// Horizontal Boom: faster, and the ball's direction reversed
 		if(Input.GetAxis (Xbox_Vertical_RS_P4) > dead_space_for_Thumbsticks || Input.GetAxis (Xbox_LT_P4) > dead_space_for_Triggers)
 		{
 			ball_2_spedup = true;
@@ -430,7 +430,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 			ball_2_offense_timer = ball_offense_time_limit;
 		}
 		
-		// Make P4 hit twice
+		// Faster, and the ball sent horizontal
 		if(Input.GetAxis (Xbox_Vertical_RS_P4) < -dead_space_for_Thumbsticks || Input.GetButtonDown (Xbox_LB_Button_P4))
 		{
 			ball_2_spedup = true;
@@ -439,7 +439,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 			ball_2_offense_timer = ball_offense_time_limit;
 		}
 		
-		// All the stuff below only applies for AI
+		// Count the ball's offense timer up to its limit
 		if(ball_2_offense_timer < ball_offense_time_limit)
 			ball_2_offense_timer++;
 	}
@@ -467,7 +467,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 			ball_1_offense_timer = ball_offense_time_limit;
 		}
 		
-		// Move P1 up (one)
+		// Simple Boom: the ball moves twice as fast
 		if(Input.GetButtonDown (Keyboard_Right_Shift_Key) || Input.GetButtonDown (Keyboard_S_Key) || Input.GetButtonDown (Xbox_Clicked_LS_P1) || Input.GetButtonDown (Xbox_Clicked_RS_P1)
 			|| (Input.GetAxis (Xbox_Vertical_Dpad_P1) > dead_space_for_Dpad && Input.GetAxis (Xbox_Horizontal_Dpad_P1) < -dead_space_for_Dpad)
 			|| (Input.GetAxis (Xbox_Vertical_Dpad_P1) > dead_space_for_Dpad && Input.GetAxis (Xbox_Horizontal_Dpad_P1) > dead_space_for_Dpad)
@@ -480,7 +480,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 			ball_1_offense_timer = ball_offense_time_limit;
 		}
 		
-		// Move P1 down
+		// Horizontal Boom: faster, and the ball's direction reversed
 		if(Input.GetButtonDown (Keyboard_Right_CTRL_Key) || Input.GetButtonDown (Keyboard_A_Key) || Input.GetAxis (Xbox_Vertical_RS_P1) > dead_space_for_Thumbsticks || Input.GetAxis (Xbox_LT_P1) > dead_space_for_Triggers)
 		{
 			ball_1_spedup = true;
@@ -493,7 +493,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 			ball_1_offense_timer = ball_offense_time_limit;
 		}
 		
-		// Make P1 hit twice
+		// Faster, and the ball sent vertical
 		if(Input.GetButtonDown (Keyboard_INS_Key) || Input.GetButtonDown (Keyboard_Num_Pad_0_Key) || Input.GetButtonDown (Keyboard_D_Key) || Input.GetAxis (Xbox_Vertical_RS_P1) < -dead_space_for_Thumbsticks || Input.GetButtonDown (Xbox_LB_Button_P1))
 		{
 			ball_1_spedup = true;
@@ -502,7 +502,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 			ball_1_offense_timer = ball_offense_time_limit;
 		}
 		
-		// All the stuff below only applies for AI
+		// Count the ball's offense timer up to its limit
 		if(ball_1_offense_timer < ball_offense_time_limit)
 			ball_1_offense_timer++;
 	}

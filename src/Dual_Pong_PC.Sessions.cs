@@ -157,7 +157,6 @@ public partial class Dual_Pong_PC : MonoBehaviour
 
         game_lobby    = true;
         game_sessions = false;
-        return;
     }
 
     private void CreateSession()

@@ -72,25 +72,25 @@ public partial class Dual_Pong_PC : MonoBehaviour
 		
 		if (p1_is_paddle2 && singles_gm == 1 && lobbyInformation2 == null && !player1_is_ready && !player1_is_host) {
 			Paddle2Name = null;
-			Paddle2Name = Player1Name;;
+			Paddle2Name = Player1Name;
 			lobbyInformation2 = Player1Name + " | Right Side | Paddle 2 | Not Ready | Not Host\n";
 		}
 		
 		if (p1_is_paddle2 && singles_gm == 1 && lobbyInformation2 == null && player1_is_ready && !player1_is_host) {
 			Paddle2Name = null;
-			Paddle2Name = Player1Name;;
+			Paddle2Name = Player1Name;
 			lobbyInformation2 = Player1Name + " | Right Side | Paddle 2 | Ready | Not Host\n";
 		}
 		
 		if (p1_is_paddle2 && singles_gm == 1 && lobbyInformation2 == null && !player1_is_ready && player1_is_host) {
 			Paddle2Name = null;
-			Paddle2Name = Player1Name;;
+			Paddle2Name = Player1Name;
 			lobbyInformation2 = Player1Name + " | Right Side | Paddle 2 | Not Ready | Host\n";
 		}
 		
 		if (p1_is_paddle2 && singles_gm == 1 && lobbyInformation2 == null && player1_is_ready && player1_is_host) {
 			Paddle2Name = null;
-			Paddle2Name = Player1Name;;
+			Paddle2Name = Player1Name;
 			lobbyInformation2 = Player1Name + " | Right Side | Paddle 2 | Ready | Host\n";
 		}
 		
