@@ -19,10 +19,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 
 				if(GameMenuOption1UIText.GetComponent<Text>().fontSize != 10)
 				{
-					if(GameMenuOption1UIText.GetComponent<Text>().fontSize != 10)
-					{
-						GameMenuOption1UIText.GetComponent<Text>().fontSize = 10;
-					}
+					GameMenuOption1UIText.GetComponent<Text>().fontSize = 10;
 				}
 			}
 		}
@@ -39,10 +36,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 
 				if(GameMenuOption2UIText.GetComponent<Text>().fontSize != 10)
 				{
-					if(GameMenuOption2UIText.GetComponent<Text>().fontSize != 10)
-					{
-						GameMenuOption2UIText.GetComponent<Text>().fontSize = 10;
-					}
+					GameMenuOption2UIText.GetComponent<Text>().fontSize = 10;
 				}
 			}
 		}
@@ -59,10 +53,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 
 				if(GameMenuOption3UIText.GetComponent<Text>().fontSize != 10)
 				{
-					if(GameMenuOption3UIText.GetComponent<Text>().fontSize != 10)
-					{
-						GameMenuOption3UIText.GetComponent<Text>().fontSize = 10;
-					}
+					GameMenuOption3UIText.GetComponent<Text>().fontSize = 10;
 				}
 			}
 		}
@@ -79,10 +70,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 
 				if(GameMenuOption4UIText.GetComponent<Text>().fontSize != 10)
 				{
-					if(GameMenuOption4UIText.GetComponent<Text>().fontSize != 10)
-					{
-						GameMenuOption4UIText.GetComponent<Text>().fontSize = 10;
-					}
+					GameMenuOption4UIText.GetComponent<Text>().fontSize = 10;
 				}
 			}
 		}
@@ -100,10 +88,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 
 				if(GameMenuOption5UIText.GetComponent<Text>().fontSize != 10)
 				{
-					if(GameMenuOption5UIText.GetComponent<Text>().fontSize != 10)
-					{
-						GameMenuOption5UIText.GetComponent<Text>().fontSize = 10;
-					}
+					GameMenuOption5UIText.GetComponent<Text>().fontSize = 10;
 				}
 			}
 		}
@@ -121,10 +106,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 
 				if(GameMenuOption6UIText.GetComponent<Text>().fontSize != 10)
 				{
-					if(GameMenuOption6UIText.GetComponent<Text>().fontSize != 10)
-					{
-						GameMenuOption6UIText.GetComponent<Text>().fontSize = 10;
-					}
+					GameMenuOption6UIText.GetComponent<Text>().fontSize = 10;
 				}
 			}
 		}
@@ -142,10 +124,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 
 				if(GameMenuOption7UIText.GetComponent<Text>().fontSize != 10)
 				{
-					if(GameMenuOption7UIText.GetComponent<Text>().fontSize != 10)
-					{
-						GameMenuOption7UIText.GetComponent<Text>().fontSize = 10;
-					}
+					GameMenuOption7UIText.GetComponent<Text>().fontSize = 10;
 				}
 			}
 		}
@@ -162,10 +141,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 
 				if(GameMenuInformation1UIText.GetComponent<Text>().fontSize != 10)
 				{
-					if(GameMenuInformation1UIText.GetComponent<Text>().fontSize != 10)
-					{
-						GameMenuInformation1UIText.GetComponent<Text>().fontSize = 10;
-					}
+					GameMenuInformation1UIText.GetComponent<Text>().fontSize = 10;
 				}
 			}
 		}
@@ -182,10 +158,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 
 				if(GameMenuInformation2UIText.GetComponent<Text>().fontSize != 10)
 				{
-					if(GameMenuInformation2UIText.GetComponent<Text>().fontSize != 10)
-					{
-						GameMenuInformation2UIText.GetComponent<Text>().fontSize = 10;
-					}
+					GameMenuInformation2UIText.GetComponent<Text>().fontSize = 10;
 				}
 			}
 		}
@@ -203,10 +176,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 
 				if(GameMenuInformation3UIText.GetComponent<Text>().fontSize != 10)
 				{
-					if(GameMenuInformation3UIText.GetComponent<Text>().fontSize != 10)
-					{
-						GameMenuInformation3UIText.GetComponent<Text>().fontSize = 10;
-					}
+					GameMenuInformation3UIText.GetComponent<Text>().fontSize = 10;
 				}
 			}
 		}
@@ -224,10 +194,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 
 				if(GameMenuInformation4UIText.GetComponent<Text>().fontSize != 10)
 				{
-					if(GameMenuInformation4UIText.GetComponent<Text>().fontSize != 10)
-					{
-						GameMenuInformation4UIText.GetComponent<Text>().fontSize = 10;
-					}
+					GameMenuInformation4UIText.GetComponent<Text>().fontSize = 10;
 				}
 			}
 		}
@@ -243,10 +210,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 
 				if(SessionInformationUIText.GetComponent<Text>().fontSize != 10)
 				{
-					if(SessionInformationUIText.GetComponent<Text>().fontSize != 10)
-					{
-						SessionInformationUIText.GetComponent<Text>().fontSize = 10;
-					}
+					SessionInformationUIText.GetComponent<Text>().fontSize = 10;
 				}
 			}
 		}
@@ -265,10 +229,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 
 				if(LobbyInformation1UIText.GetComponent<Text>().fontSize != 10)
 				{
-					if(LobbyInformation1UIText.GetComponent<Text>().fontSize != 10)
-					{
-						LobbyInformation1UIText.GetComponent<Text>().fontSize = 10;
-					}
+					LobbyInformation1UIText.GetComponent<Text>().fontSize = 10;
 				}
 			}
 		}
@@ -285,10 +246,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 
 				if(LobbyInformation2UIText.GetComponent<Text>().fontSize != 10)
 				{
-					if(LobbyInformation2UIText.GetComponent<Text>().fontSize != 10)
-					{
-						LobbyInformation2UIText.GetComponent<Text>().fontSize = 10;
-					}
+					LobbyInformation2UIText.GetComponent<Text>().fontSize = 10;
 				}
 			}
 		}
@@ -305,10 +263,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 
 				if(LobbyInformation3UIText.GetComponent<Text>().fontSize != 10)
 				{
-					if(LobbyInformation3UIText.GetComponent<Text>().fontSize != 10)
-					{
-						LobbyInformation3UIText.GetComponent<Text>().fontSize = 10;
-					}
+					LobbyInformation3UIText.GetComponent<Text>().fontSize = 10;
 				}
 			}
 		}
@@ -324,10 +279,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 
 				if(LobbyInformation4UIText.GetComponent<Text>().fontSize != 10)
 				{
-					if(LobbyInformation4UIText.GetComponent<Text>().fontSize != 10)
-					{
-						LobbyInformation4UIText.GetComponent<Text>().fontSize = 10;
-					}
+					LobbyInformation4UIText.GetComponent<Text>().fontSize = 10;
 				}
 			}
 		}

@@ -320,14 +320,14 @@ public partial class Dual_Pong_PC : MonoBehaviour
         Vector2 size = PaddleObject(paddle).GetComponent<BoxCollider2D>().size;
         float reach = (along_y ? size.y : size.x) / 2;
         bool face = Mathf.Abs(BallPosition(ball, along_y) - PaddlePosition(paddle, along_y)) <= reach;
-        bool axis = face ? !along_y : along_y;
-        bool to_lower = BallPosition(ball, axis) < PaddlePosition(paddle, axis);
-        if (BallGoesToLower(ball, axis) == to_lower)
+        bool turn_along_y = face ? !along_y : along_y;
+        bool to_lower = BallPosition(ball, turn_along_y) < PaddlePosition(paddle, turn_along_y);
+        if (BallGoesToLower(ball, turn_along_y) == to_lower)
         {
             return;
         }
-        SendTheBall(ball, axis, to_lower);
-        if (axis)
+        SendTheBall(ball, turn_along_y, to_lower);
+        if (turn_along_y)
         {
             if (ball == 1) ball_1_horizontal = false; else ball_2_horizontal = false;
         }

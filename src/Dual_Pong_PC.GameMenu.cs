@@ -49,9 +49,9 @@ public partial class Dual_Pong_PC : MonoBehaviour
 		yourLeaderboardStats = myPlayer;
 	}
 
-	static float FirstHeld(float keyboard_or_stick, float stick_or_dpad, float dpad)
+	static float FirstHeld(float keyboard, float stick, float dpad)
 	{
-		return keyboard_or_stick != 0 ? keyboard_or_stick : stick_or_dpad != 0 ? stick_or_dpad : dpad;
+		return keyboard != 0 ? keyboard : stick != 0 ? stick : dpad;
 	}
 
 	bool P1Chooses()
@@ -65,7 +65,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 	}
 
 	// Answers -1 or 1 once for each press of left/right (or up/down), 0 otherwise.
-	int P1Steps(float axis, ref int decrease_presses, ref int increase_presses)
+	int AxisSteps(float axis, ref int decrease_presses, ref int increase_presses)
 	{
 		if (axis == 0)
 		{
@@ -99,7 +99,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 	void GameMenuControls()
 	{
 		// Up is a positive vertical axis and moves the highlight towards START GAME.
-		int step = -P1Steps(PlayerAxis(1, true), ref p1_down_presses, ref p1_up_presses);
+		int step = -AxisSteps(PlayerAxis(1, true), ref p1_down_presses, ref p1_up_presses);
 		int option = game_menu_option_highlighted + step;
 		if (option == 3 && !online_multiplayer)
 		{
@@ -110,7 +110,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 			game_menu_option_highlighted = option;
 		}
 
-		step = P1Steps(PlayerAxis(1, false), ref p1_left_presses, ref p1_right_presses);
+		step = AxisSteps(PlayerAxis(1, false), ref p1_left_presses, ref p1_right_presses);
 		if (step != 0 && !demo && game_menu_option_highlighted >= 2 && game_menu_option_highlighted <= 4)
 		{
 			if (game_menu_option_highlighted == 2)
@@ -166,7 +166,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
 	void ControlsScreenControls()
 	{
 		GameObject[] pages = { ControlsScreen1, ControlsScreen2, ControlsScreen4, ControlsScreen5, ControlsScreenGameMenuControls1, ControlsScreenGameSessionsControls1, ControlsScreenGameLobbyControls1, ControlsScreenGameLobbyControls2 };
-		controls_screen = (controls_screen - 1 + P1Steps(PlayerAxis(1, false), ref p1_left_presses, ref p1_right_presses) + pages.Length) % pages.Length + 1;
+		controls_screen = (controls_screen - 1 + AxisSteps(PlayerAxis(1, false), ref p1_left_presses, ref p1_right_presses) + pages.Length) % pages.Length + 1;
 		ShowThePage(pages[controls_screen - 1]);
 		if (P1Pressed(true))
 		{

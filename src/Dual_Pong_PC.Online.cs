@@ -249,7 +249,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
         }
         if (choosing)
         {
-            int step = P1Steps(PlayerAxis(player, true), ref OneOfFour(player, ref p1_down_presses, ref p2_down_presses, ref p3_down_presses, ref p4_down_presses),
+            int step = AxisSteps(PlayerAxis(player, true), ref OneOfFour(player, ref p1_down_presses, ref p2_down_presses, ref p3_down_presses, ref p4_down_presses),
                 ref OneOfFour(player, ref p1_up_presses, ref p2_up_presses, ref p3_up_presses, ref p4_up_presses));
             scroll_up = step > 0;
             scroll_down = step < 0;
@@ -264,7 +264,7 @@ public partial class Dual_Pong_PC : MonoBehaviour
                 ClearThePaddleChoices();
             }
         }
-        if (P1Steps(PlayerAxis(player, false), ref OneOfFour(player, ref p1_left_presses, ref p2_left_presses, ref p3_left_presses, ref p4_left_presses),
+        if (AxisSteps(PlayerAxis(player, false), ref OneOfFour(player, ref p1_left_presses, ref p2_left_presses, ref p3_left_presses, ref p4_left_presses),
             ref OneOfFour(player, ref p1_right_presses, ref p2_right_presses, ref p3_right_presses, ref p4_right_presses)) != 0)
         {
             ChangeSlots();
@@ -301,11 +301,11 @@ public partial class Dual_Pong_PC : MonoBehaviour
     }
 
     // The one of four values that belongs to the player, or the paddle, numbered 1 to 4.
-    static ref T OneOfFour<T>(int player, ref T value1, ref T value2, ref T value3, ref T value4)
+    static ref T OneOfFour<T>(int number, ref T value1, ref T value2, ref T value3, ref T value4)
     {
-        if (player == 1) return ref value1;
-        if (player == 2) return ref value2;
-        if (player == 3) return ref value3;
+        if (number == 1) return ref value1;
+        if (number == 2) return ref value2;
+        if (number == 3) return ref value3;
         return ref value4;
     }
 

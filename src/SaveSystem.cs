@@ -10,8 +10,7 @@ public static class SaveSystem {
           string path = Application.persistentDataPath + "/DP.playerdata";
           if (File.Exists (path)) {
                try {
-                    PlayerData data = JsonUtility.FromJson<PlayerData> (File.ReadAllText (path));
-                    return data;
+                    return JsonUtility.FromJson<PlayerData> (File.ReadAllText (path));
                } catch (System.Exception) {
                     Debug.LogError ("Save file could not be read in" + path);
                     return null;
