@@ -12,8 +12,7 @@
  */
 using UnityEngine;
 
-public partial class Dual_Pong_PC : 
-MonoBehaviour
+public partial class Dual_Pong_PC : MonoBehaviour
 {
     void CheckForBallCollisions()
     {
